@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class ChapterSelectNumber : MonoBehaviour 
+{
+    public void UseNormalNumber()
+    {
+    }
+    
+    public void UseFadedNumber()
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Component without members of its own.
+/// </summary>
+public class CommandPointsCounterInLevel : MonoBehaviour
+{
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class EULAButtons : MonoBehaviour 
+{
+	void LaunchEULA()
+	{
+	}
+
+	void LaunchPP()
+	{
+	}
+	
+	void LaunchTOS()
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class FadeIn : MonoBehaviour
+{
+    public Transform plane;
+    public float speed;
+    private float alpha;
+    void Start()
+    {
+    }
+
+    void Update()
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class InGameButtonsInit : MonoBehaviour 
+{
+	public GameObject buttons;
+
+	void Start ()
+    {
+		
+	}
+
+	void Update ()
+	{
+		
+	}
+
+}

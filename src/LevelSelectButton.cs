@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class LevelSelectButton : MonoBehaviour
+{
+	public int id;
+
+	void Start ()
+    {
+		
+	}
+
+	void Update () 
+    {
+		
+	}
+
+    void OnClick()
+    {
+    }
+}

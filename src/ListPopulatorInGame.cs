@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class ListPopulatorInGame : MonoBehaviour {
+	
+	private int counter;
+	private UIListItemContainer activeContainer;
+	public UIListItemContainer[] listItem;
+
+	public ListPopulatorInGame () {
+	}
+
+	#region Public methods
+	
+	public void ClearList( UIScrollList list ) {
+	}
+	
+	public void AddNewItem( UIScrollList list, string name, Material mat, int totalCount ) {
+	}
+
+	#endregion Public methods
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class MenuReset : MonoBehaviour {
+	
+	private string question;
+	private string warning;
+	
+	void Start () {
+	}
+	
+	void Update () {
+	}
+	
+	void OnGUI(){
+	}
+}

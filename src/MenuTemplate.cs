@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class MenuTemplate : MonoBehaviour {
+	void Start () {
+	}
+	
+	void Update () {
+	}
+	
+	void OnGUI(){
+	}
+}

@@ -1,0 +1,79 @@
+using UnityEngine;
+
+public partial class SwapPoint : MonoBehaviour
+{
+	private Transform myTransform;
+	private bool isStarted;
+	private bool isActive;
+	private bool isTriggered;
+	public Transform ring;
+	public Transform newSoldierPrefab;
+	private Transform newSoldier;
+	public Transform effectPrefab;
+	public bool isRespawn;
+	public bool showGizmo;
+	
+	private void Awake()
+	{
+		myTransform = transform;
+	}
+	
+	
+	// Use this for initialization
+	private void Start ()
+	{
+		StartSwapPoint();
+	}
+	
+	public void StartSwapPoint()
+	{
+		// Starts with a 2 s delay.
+		StartCoroutine(StartDelay(2f));
+	}
+	
+	public void SetRingParticleOff()
+	{
+		ring.SendMessage("SetActive", false, SendMessageOptions.DontRequireReceiver);
+	}
+	
+	public void ActivatePoint()
+	{
+		isActive = true;
+	}
+	
+	public void DeactivatePoint()
+	{
+		isActive = false;
+	}
+	
+	/// <summary>
+	/// Triggers once per activation, and only for a living soldier while the point is active.
+	/// </summary>
+	private void OnTriggerEnter(Collider other)
+	{
+		if (isActive == false)
+		{
+			return;
+		}
+		
+		if (isTriggered == false)
+		{
+			if (other.gameObject.layer == LayerMask.NameToLayer("Soldier"))
+			{
+				CharacterSoldier CS = other.gameObject.GetComponentInChildren("CharacterSoldier") as CharacterSoldier;
+				
+				if (CS && CS.isKilled == false)
+				{
+					Ring(1);
+					isTriggered = true;
+					StartCoroutine(Delay());
+				}
+			}
+		}
+	}
+	
+	private void Swap()
+	{
+		AssigmentSuccessfulCheck.instance.assignment.AssignmentPointHit("", myTransform.parent.tag);
+	}
+}

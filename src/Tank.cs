@@ -1,0 +1,17 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds no behaviour of its own and forwards Start and FixedUpdate to VehicleBase.
+/// </summary>
+public class Tank : VehicleBase
+{
+	protected override void Start()
+	{
+		base.Start();
+	}
+	
+	protected override void FixedUpdate()
+	{
+		base.FixedUpdate();
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public partial class VehicleDestroyed : MonoBehaviour
+{
+	private Transform myTransform;
+	public AudioClip explosionClip;
+	public Transform explosionPrefab;
+	public float explosionTime;
+	public float explosionPositionYFromPivot;
+	public Transform smokePrefab;
+	public float smokeTime;
+	public float smokePositionYFromPivot;
+	private void Awake()
+	{
+		myTransform = transform;
+	}
+	
+	/// <summary>
+	/// Each effect is placed at the pivot plus its own Y offset and parented here so it follows and
+	/// dies with the wreck.
+	/// </summary>
+	private void Start()
+	{
+		if (explosionClip)
+		{
+			AudioSource.PlayClipAtPoint(explosionClip, myTransform.position);
+		}
+		
+		if (explosionPrefab)
+		{
+			Vector3 position = myTransform.position;
+			position.y += explosionPositionYFromPivot;
+			Transform explosion = Instantiate(explosionPrefab, position, Quaternion.identity) as Transform;
+			explosion.parent = myTransform;
+		}
+		// Started even without an explosion prefab, so the coroutine must cope when nothing was
+		// spawned.
+		StartCoroutine(RemoveExplosion(explosionTime));
+		
+		if (smokePrefab)
+		{
+			Vector3 position = myTransform.position;
+			position.y += smokePositionYFromPivot;
+			Transform smoke = Instantiate(smokePrefab, position, Quaternion.identity) as Transform;
+			smoke.parent = myTransform;
+		}
+		// Started even without a smoke prefab, like the explosion removal above.
+		StartCoroutine(RemoveSmoke(smokeTime));
+	}
+}
