@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class AreaDamage : MonoBehaviour
 {
@@ -167,5 +168,36 @@ public partial class AreaDamage : MonoBehaviour
 		
 			isFirstCollision = true;
 		}
+	}
+	
+	private IEnumerator Explosion(float seconds)
+	{
+		yield return new WaitForSeconds(seconds);
+		Explosion();
+	}
+	
+	private IEnumerator SetDrag(float drag)
+	{
+		GetComponent<Rigidbody>().drag = drag;
+		yield break;
+	}
+	
+	/// <summary>
+	/// Damages what stands around on the frame after the explosion, once this one counts as
+	/// exploded, then removes the exploded object after explosionTime.
+	/// </summary>
+	private IEnumerator CountAreaDamage(float damage, float damageRadius, float damageReductionDistance, float explosionTime)
+	{
+		yield return null;
+		
+		CountAreaDamage[] cads = FindObjectsOfType(typeof(CountAreaDamage)) as CountAreaDamage[];
+		
+		if (cads.Length > 0)
+		{
+			cads[0].AreaDamage(myTransform, shooter, damageRadius, damage, damageReductionDistance, explosionPhysicalForceForward, explosionPhysicalForceUp, smallDamageForShooter, damageType);
+		}
+		
+		yield return new WaitForSeconds(explosionTime);
+		Destroy(myTransform.gameObject);
 	}
 }

@@ -3,7 +3,7 @@ using System.Collections;
 
 public class Blink : MonoBehaviour {
 	
-	protected Transform myTransform;
+	public Transform myTransform;
 	
 	private Transform[] meshRenderers;
 	

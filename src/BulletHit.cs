@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class BulletHit : MonoBehaviour
 {
@@ -248,7 +249,7 @@ public partial class BulletHit : MonoBehaviour
 						CharacterEnemyCharge CEC = other.GetComponentInChildren("CharacterEnemyCharge") as CharacterEnemyCharge;
 						CharacterEnemyGuard CEG = other.GetComponentInChildren("CharacterEnemyGuard") as CharacterEnemyGuard;
 						CharacterEnemySniper CES = other.GetComponentInChildren("CharacterEnemySniper") as CharacterEnemySniper;
-						CharacterEnemySuicideBomber CESB = other.GetComponentInChildren("CharacterEnemySuicideBomber") as CharacterEnemySuicideBomber;
+						CharacterEnemySuicide CESB = other.GetComponentInChildren("CharacterEnemySuicide") as CharacterEnemySuicide;
 						
 						if (targetCharacter) 
 						{	
@@ -686,6 +687,24 @@ public partial class BulletHit : MonoBehaviour
 			if (audioSource.volume != 0)
 				audioSource.PlayOneShot(bulletAudioClips[Random.Range(0, bulletAudioClips.Length)]);
 		}
+	}
+	
+	/// <summary>
+	/// Removes the bullet after the given seconds.
+	/// </summary>
+	private IEnumerator DestroyBullet(float seconds)
+	{
+		yield return new WaitForSeconds(seconds);
+		Destroy(bulletPrefab.gameObject);
+	}
+	
+	/// <summary>
+	/// Stops the bullet where its explosion is and removes it once the explosion time is over.
+	/// </summary>
+	private IEnumerator RemoveBullet(float seconds)
+	{
+		isMoving = false;
+		return DestroyBullet(seconds);
 	}
 	
 }

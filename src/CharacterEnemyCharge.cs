@@ -106,6 +106,26 @@ public class CharacterEnemyCharge : CharacterEnemy
 	public float fake3DAudioVolumeMaxGrowl;
 	public float fake3DAudioDistanceMaxGrowl;
 	
+	/// <summary>
+	/// A sound event with its settings, as AudioClips plays it.
+	/// </summary>
+	public class AudioInformation
+	{
+		public AudioClip FMODEVENT;
+		public float volume = 1;
+		public float minDist;
+		public float maxDist;
+		public bool useFlock;
+		public AudioClip FMODFLOCKINGEVENT;
+		public bool isPlaying;
+		public int soundType;
+		public float delay;
+		public int timesToRepeat;
+		public float randomRange;
+	}
+	
+	public AudioInformation audio1 = new AudioInformation();
+	
 	protected override void Start()
 	{
 	}

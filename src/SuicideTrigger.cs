@@ -10,7 +10,7 @@ public class SuicideTrigger : MonoBehaviour
 	{
 		if (other.tag == "Enemy")
 		{
-			CharacterEnemySuicideBomber CESB = other.GetComponentInChildren("CharacterEnemySuicideBomber") as CharacterEnemySuicideBomber;
+			CharacterEnemySuicide CESB = other.GetComponentInChildren("CharacterEnemySuicide") as CharacterEnemySuicide;
 			
 			if (CESB)
 			{

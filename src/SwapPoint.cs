@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class SwapPoint : MonoBehaviour
 {
@@ -75,5 +76,47 @@ public partial class SwapPoint : MonoBehaviour
 	private void Swap()
 	{
 		AssigmentSuccessfulCheck.instance.assignment.AssignmentPointHit("", myTransform.parent.tag);
+	}
+	
+	/// <summary>
+	/// The point starts, and becomes active, after the given seconds.
+	/// </summary>
+	private IEnumerator StartDelay(float seconds)
+	{
+		yield return new WaitForSeconds(seconds);
+		isStarted = true;
+		ActivatePoint();
+	}
+	
+	/// <summary>
+	/// Rings the point: its ring particles emit the given number of times.
+	/// </summary>
+	private void Ring(int times)
+	{
+		for (int i = 0; i < times; i++)
+		{
+			foreach (ParticleEmitter particleEmitter in ring.GetComponentsInChildren<ParticleEmitter>())
+				particleEmitter.Emit();
+		}
+	}
+	
+	/// <summary>
+	/// After a second the swap effect shows, the new soldier appears at the point, and the swap
+	/// is made; a respawn point can then be triggered again.
+	/// </summary>
+	private IEnumerator Delay()
+	{
+		yield return new WaitForSeconds(1f);
+		
+		if (effectPrefab)
+			Instantiate(effectPrefab, myTransform.position, myTransform.rotation);
+		
+		if (newSoldierPrefab)
+			newSoldier = Instantiate(newSoldierPrefab, myTransform.position, myTransform.rotation) as Transform;
+		
+		Swap();
+		
+		if (isRespawn)
+			isTriggered = false;
 	}
 }

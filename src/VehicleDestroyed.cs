@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Collections;
 
 public partial class VehicleDestroyed : MonoBehaviour
 {
@@ -10,6 +11,8 @@ public partial class VehicleDestroyed : MonoBehaviour
 	public Transform smokePrefab;
 	public float smokeTime;
 	public float smokePositionYFromPivot;
+	private Transform explosion;
+	private Transform smoke;
 	private void Awake()
 	{
 		myTransform = transform;
@@ -30,7 +33,7 @@ public partial class VehicleDestroyed : MonoBehaviour
 		{
 			Vector3 position = myTransform.position;
 			position.y += explosionPositionYFromPivot;
-			Transform explosion = Instantiate(explosionPrefab, position, Quaternion.identity) as Transform;
+			explosion = Instantiate(explosionPrefab, position, Quaternion.identity) as Transform;
 			explosion.parent = myTransform;
 		}
 		// Started even without an explosion prefab, so the coroutine must cope when nothing was
@@ -41,10 +44,26 @@ public partial class VehicleDestroyed : MonoBehaviour
 		{
 			Vector3 position = myTransform.position;
 			position.y += smokePositionYFromPivot;
-			Transform smoke = Instantiate(smokePrefab, position, Quaternion.identity) as Transform;
+			smoke = Instantiate(smokePrefab, position, Quaternion.identity) as Transform;
 			smoke.parent = myTransform;
 		}
 		// Started even without a smoke prefab, like the explosion removal above.
 		StartCoroutine(RemoveSmoke(smokeTime));
+	}
+	
+	private IEnumerator RemoveExplosion(float seconds)
+	{
+		yield return new WaitForSeconds(seconds);
+		
+		if (explosion)
+			Destroy(explosion.gameObject);
+	}
+	
+	private IEnumerator RemoveSmoke(float seconds)
+	{
+		yield return new WaitForSeconds(seconds);
+		
+		if (smoke)
+			Destroy(smoke.gameObject);
 	}
 }

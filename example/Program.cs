@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// Plays the host's part: builds one job's objects in code as a scene, runs frames, delivers the
+/// contacts that physics would, and prints what the scripts did.
+/// </summary>
+public static partial class Program
+{
+	private static readonly Dictionary<string, KeyValuePair<string, Action>> jobs = new Dictionary<string, KeyValuePair<string, Action>>
+	{
+		{ "J16", Job("shooting target follows its target", ShootingTargetScene) },
+	};
+	
+	public static int Main(string[] args)
+	{
+		if (args.Length == 0 || !jobs.ContainsKey(args[0]))
+		{
+			Console.WriteLine("usage: dotnet run --project example -- <job>");
+			foreach (var job in jobs)
+				Console.WriteLine("  " + job.Key + "  " + job.Value.Key);
+			return args.Length == 0 ? 0 : 1;
+		}
+		jobs[args[0]].Value();
+		return 0;
+	}
+	
+	private static KeyValuePair<string, Action> Job(string title, Action scene)
+	{
+		return new KeyValuePair<string, Action>(title, scene);
+	}
+	
+	private static GameObject Make(string name, float x = 0, float y = 0, float z = 0, Transform parent = null, string tag = "Untagged", string layer = "Default")
+	{
+		GameObject go = new GameObject(name);
+		go.tag = tag;
+		go.layer = LayerMask.NameToLayer(layer);
+		go.transform.parent = parent;
+		go.transform.localPosition = new Vector3(x, y, z);
+		return go;
+	}
+	
+	private static Health Life(GameObject go, float hitPoint)
+	{
+		Health health = go.AddComponent<Health>();
+		health.hitPoint = hitPoint;
+		health.maxHitPoint = hitPoint;
+		return health;
+	}
+	
+	private static void ShootingTargetScene()
+	{
+		Transform runner = null, board = null;
+		PlayerLoop.LoadScene(() =>
+		{
+			Transform lane = Make("Lane", 100, 0, 0).transform;
+			runner = Make("Runner", 3, 2, 0, lane).transform;
+			ShootingTarget shootingTarget = Make("Board").AddComponent<ShootingTarget>();
+			shootingTarget.targetToFollow = runner;
+			board = shootingTarget.transform;
+		});
+		for (int i = 0; i < 4; i++)
+		{
+			runner.localPosition = runner.localPosition + new Vector3(0, 0, 2.5f);
+			PlayerLoop.Frame();
+			Console.WriteLine("runner local " + runner.localPosition + "  board local " + board.localPosition + " under " + board.parent.name + ", world " + board.position);
+		}
+	}
+}

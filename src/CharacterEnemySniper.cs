@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Enemy sniper; one bullet kills it.
+/// </summary>
+public class CharacterEnemySniper : CharacterEnemy
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Marks a destroyable box; bullets show the board particle on it.
+/// </summary>
+public class DestroyableBox : MonoBehaviour
+{
+}

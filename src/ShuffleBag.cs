@@ -1,0 +1,6 @@
+/// <summary>
+/// Only named by the fields of other scripts.
+/// </summary>
+public class ShuffleBag
+{
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Directional sparks that an explosion carries.
+/// </summary>
+public class SparkParticlesDirectional : MonoBehaviour
+{
+	public Transform sparkBigPrefab;
+}
