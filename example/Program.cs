@@ -11,6 +11,13 @@ public static partial class Program
 {
 	private static readonly Dictionary<string, KeyValuePair<string, Action>> jobs = new Dictionary<string, KeyValuePair<string, Action>>
 	{
+		{ "J1", Job("bullet flight and shot sound", FlightScene) },
+		{ "J2", Job("bullets hit an enemy soldier, a sniper and a suicide bomber", EnemySoldierScene) },
+		{ "J3", Job("a bullet hits a turret", TurretScene) },
+		{ "J4", Job("grenades hit an enemy base and an air strike", GrenadeScene) },
+		{ "J5", Job("bullets hit the ground and a building in a winter level", SceneryScene) },
+		{ "J6", Job("bullets hit a dead enemy and an invisible wall, and are removed", RemovedBulletScene) },
+		{ "J9", Job("bullet pool registration", BulletStorageScene) },
 		{ "J16", Job("shooting target follows its target", ShootingTargetScene) },
 	};
 	

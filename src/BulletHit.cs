@@ -90,7 +90,7 @@ public partial class BulletHit : MonoBehaviour
 		{
 			if (isCollided == false)
 			{
-				if (other.name == shooter.name)
+				if (other.name != shooter.name)
 				{
 					isCollided = true;
 					

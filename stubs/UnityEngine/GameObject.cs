@@ -14,6 +14,7 @@ namespace UnityEngine
 		private static List<GameObject> scene = new List<GameObject>();
 		private List<Component> components = new List<Component>();
 		private bool isActive = true;
+		internal bool isAsset;
 		public string tag = "Untagged";
 		public int layer;
 		
@@ -45,7 +46,7 @@ namespace UnityEngine
 		
 		internal static List<GameObject> Live()
 		{
-			return scene.Where(go => go).ToList();
+			return scene.Where(go => go && !go.isAsset).ToList();
 		}
 		
 		internal static void Clear()

@@ -40,9 +40,19 @@ namespace UnityEngine
 				AwakeTree(go);
 		}
 		
+		/// <summary>
+		/// Turns a built object into an asset, a prefab: out of the scene, so that nothing finds,
+		/// updates or wakes it, and ready to be instantiated.
+		/// </summary>
+		public static void MakeAsset(GameObject root)
+		{
+			foreach (GameObject go in root.Tree())
+				go.isAsset = true;
+		}
+		
 		internal static void AwakeTree(GameObject root)
 		{
-			if (isLoading)
+			if (isLoading || root.isAsset)
 				return;
 			foreach (GameObject go in root.Tree().ToList())
 				foreach (MonoBehaviour script in go.Components().OfType<MonoBehaviour>())
