@@ -17,7 +17,11 @@ public static partial class Program
 		{ "J4", Job("grenades hit an enemy base and an air strike", GrenadeScene) },
 		{ "J5", Job("bullets hit the ground and a building in a winter level", SceneryScene) },
 		{ "J6", Job("bullets hit a dead enemy and an invisible wall, and are removed", RemovedBulletScene) },
+		{ "J7", Job("a grenade explodes after its wait, and a barrel with it", ExplosionScene) },
+		{ "J8", Job("area damage around an explosion", AreaDamageScene) },
 		{ "J9", Job("bullet pool registration", BulletStorageScene) },
+		{ "J12", Job("vehicles start, a kill zone follows its tank, a wreck burns out", VehicleScene) },
+		{ "J13", Job("the suicide trigger kills a bomber", SuicideTriggerScene) },
 		{ "J16", Job("shooting target follows its target", ShootingTargetScene) },
 	};
 	
