@@ -20,6 +20,8 @@ public static partial class Program
 		{ "J7", Job("a grenade explodes after its wait, and a barrel with it", ExplosionScene) },
 		{ "J8", Job("area damage around an explosion", AreaDamageScene) },
 		{ "J9", Job("bullet pool registration", BulletStorageScene) },
+		{ "J10", Job("a zombie chicken hunts a soldier and explodes; a shot chicken", ZombieChickenScene) },
+		{ "J11", Job("zombie vomit hurts the soldiers near it", VomitScene) },
 		{ "J12", Job("vehicles start, a kill zone follows its tank, a wreck burns out", VehicleScene) },
 		{ "J13", Job("the suicide trigger kills a bomber", SuicideTriggerScene) },
 		{ "J16", Job("shooting target follows its target", ShootingTargetScene) },

@@ -1,0 +1,159 @@
+using UnityEngine;
+using Xunit;
+
+public class ZombieTests
+{
+	private ZombieChicken chicken;
+	private CharacterSoldier[] soldiers;
+	private Transform drop;
+	
+	/// <summary>
+	/// Soldier points in this order: a soldier at each given x (z 0), then two CivilianSoldier
+	/// points beside the chicken; the chicken at the origin, its drop, and the scene's helpers.
+	/// </summary>
+	private void LoadChicken(params float[] soldierXs)
+	{
+		PlayerLoop.LoadScene(() =>
+		{
+			Scene.Make("Camera", tag: "MainCamera").Add<Camera>();
+			Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
+			Scene.Make("Mimicry").Add<CalculateDistanceMimicry>();
+			SceneInformation info = Scene.Make("SceneInformation").Add<SceneInformation>();
+			info.softMaxTargetDistance = 10;
+			info.soldierPoints = new GameObject[soldierXs.Length + 2];
+			soldiers = new CharacterSoldier[soldierXs.Length];
+			for (int i = 0; i < soldierXs.Length; i++)
+			{
+				info.soldierPoints[i] = Scene.Make("SoldierPoint" + i, soldierXs[i], 0, 0, tag: "SoldierPoint");
+				GameObject soldier = Scene.Make("Soldier" + i, parent: info.soldierPoints[i].transform, tag: "Soldier");
+				soldier.Life(100);
+				soldiers[i] = soldier.Add<CharacterSoldier>();
+			}
+			for (int i = 0; i < 2; i++)
+			{
+				info.soldierPoints[soldierXs.Length + i] = Scene.Make("CivilianSoldier", 1, 0, 0);
+				Scene.Make("Civilian", parent: info.soldierPoints[soldierXs.Length + i].transform).Add<CharacterSoldier>();
+			}
+			
+			GameObject go = Scene.Make("Chicken");
+			go.Life(30);
+			go.Add<CharacterController>();
+			go.Add<Locomotion>();
+			go.Add<Pathfinding.Seeker>();
+			chicken = go.Add<ZombieChicken>();
+			chicken.animalType = AnimalBase.AnimalType.Chicken;
+			chicken.astarSpeed = 5;
+			chicken.explosionPrefab = Scene.Make("ChickenBlast").transform;
+			chicken.explosionDamage = 40;
+			chicken.explosionDamageRadius = 3;
+			chicken.explosionDamageReductionDistance = 1;
+			GameObject hit = Scene.Make("Feathers");
+			hit.Add<HitAnimalParticle>();
+			chicken.hitParticlePrefab = hit.transform;
+			chicken.head = Scene.Make("Head", parent: go.transform).transform;
+			PlayerLoop.MakeAsset(hit);
+			PlayerLoop.MakeAsset(chicken.explosionPrefab.gameObject);
+			
+			drop = Scene.Make("Drop", 0, 0, 3).transform;
+			drop.gameObject.Add<CharacterController>();
+			drop.gameObject.Add<CharacterControllerMover>();
+			chicken.zombieDrop = drop;
+		});
+	}
+	
+	[Fact]
+	public void J10_TheChickenRunsToTheNearestSoldierExplodesAndReleasesItsDrop()
+	{
+		LoadChicken(20, 6, 8);
+		
+		PlayerLoop.Run(0.5f);
+		Assert.True(chicken);
+		Assert.False(drop.gameObject.activeSelf);
+		Assert.True(chicken.transform.position.x > 2);
+		Assert.Equal(0f, chicken.transform.position.z, 3);
+		
+		PlayerLoop.Run(1.5f);
+		
+		Assert.False(chicken);
+		Assert.True(soldiers[1].health.hitPoint < 100);
+		Assert.Equal(100f, soldiers[0].health.hitPoint);
+		Assert.True(drop.gameObject.activeSelf);
+		Assert.Equal(500f, drop.GetComponent<CharacterControllerMover>().move);
+		Assert.NotEqual(3f, drop.position.z);
+	}
+	
+	[Fact]
+	public void J10_WithNoSoldierWithinTheSoftMaximumTheChickenStays()
+	{
+		LoadChicken(20, 15);
+		
+		PlayerLoop.Run(1);
+		
+		Assert.True(chicken);
+		Assert.Equal(0f, chicken.transform.position.x);
+	}
+	
+	[Fact]
+	public void J10_AHitTakesTheDistanceAdjustedForceShowsTheHitAndBlinks()
+	{
+		LoadChicken(20);
+		Transform shooter = Scene.Make("Shooter", 15, 0, 0).transform;
+		PlayerLoop.Frame();
+		
+		chicken.HitAnimal(10, shooter, true, CountAreaDamage.DamageType.Bullet);
+		
+		Assert.Equal(25f, chicken.hitPoint);
+		HitAnimalParticle particle = chicken.GetComponentInChildren("HitAnimalParticle") as HitAnimalParticle;
+		Assert.Same(chicken.head, particle.head);
+		Assert.Equal(1.5f, particle.transform.position.y);
+	}
+	
+	private CountVomitDamage LoadVomit(bool isStatic)
+	{
+		CountVomitDamage vomit = null;
+		PlayerLoop.LoadScene(() =>
+		{
+			Scene.Make("AudioClips").Add<AudioSource>().gameObject.Add<AudioClips>();
+			CharacterEnemyCharge zombie = Scene.Make("Zombie").Add<CharacterEnemyCharge>();
+			zombie.audio1.FMODEVENT = new AudioClip { name = "retch" };
+			vomit = Scene.Make("Vomit").Add<CountVomitDamage>();
+			vomit.SetCharacterEnemyCharge(zombie);
+			vomit.isStatic = isStatic;
+			vomit.hitDistance = 2;
+			vomit.hitForceFactor = 5;
+			vomit.cooldown = 1;
+			soldiers = new CharacterSoldier[2];
+			for (int i = 0; i < 2; i++)
+			{
+				GameObject soldier = Scene.Make("Soldier" + i, 0, 0, 1 + 2 * i, tag: "Soldier");
+				soldier.Life(100);
+				soldiers[i] = soldier.Add<CharacterSoldier>();
+			}
+		});
+		return vomit;
+	}
+	
+	[Fact]
+	public void J11_VomitHurtsSoldiersWithinItsDistanceEachCooldown()
+	{
+		LoadVomit(false);
+		
+		PlayerLoop.Frame();
+		float afterFirstFrame = soldiers[0].health.hitPoint;
+		PlayerLoop.Run(2.5f);
+		
+		Assert.Equal(afterFirstFrame - 10, soldiers[0].health.hitPoint);
+		Assert.Equal(100f, soldiers[1].health.hitPoint);
+		Assert.Equal(-1f, soldiers[0].transform.TransformDirection(Vector3.forward).z, 3);
+	}
+	
+	[Fact]
+	public void J11_StaticVomitHurtsOnlyOnce()
+	{
+		LoadVomit(true);
+		
+		PlayerLoop.Run(3);
+		
+		Assert.Equal(95f, soldiers[0].health.hitPoint);
+	}
+}
