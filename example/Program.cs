@@ -24,7 +24,10 @@ public static partial class Program
 		{ "J11", Job("zombie vomit hurts the soldiers near it", VomitScene) },
 		{ "J12", Job("vehicles start, a kill zone follows its tank, a wreck burns out", VehicleScene) },
 		{ "J13", Job("the suicide trigger kills a bomber", SuicideTriggerScene) },
+		{ "J14", Job("a soldier reaches a swap point", SwapPointScene) },
+		{ "J15", Job("prisoners are freed", PrisonerScene) },
 		{ "J16", Job("shooting target follows its target", ShootingTargetScene) },
+		{ "J17", Job("zombie score screen, a new best and then a lower score", ZombieDebriefScenes) },
 	};
 	
 	public static int Main(string[] args)
