@@ -20,24 +20,24 @@ public static partial class Program
 	/// </summary>
 	private static void BulletLevel(LevelSettings.LevelType levelType)
 	{
-		Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
-		Make("Settings", tag: "LevelSettings").AddComponent<LevelSettings>().levelType = levelType;
-		Make("CountAreaDamage").AddComponent<CountAreaDamage>();
-		SoundsTransform sounds = Make("Sounds").AddComponent<SoundsTransform>();
-		sounds.soldiersBulletAudio = Make("SoldiersBulletAudio").AddComponent<AudioSource>().transform;
-		sounds.enemiesBulletAudio = Make("EnemiesBulletAudio").AddComponent<AudioSource>().transform;
-		Make("MyTransform").AddComponent<MyTransform>().soundsTransform = sounds;
-		SoldierStorage storage = Make("SoldierStorage", parent: Make("Root").transform).AddComponent<SoldierStorage>();
-		storage.soldierBullets = new[] { Make("SoldierBullet"), Make("SoldierGrenade") };
-		storage.enemyBullets = new[] { Make("EnemyBullet"), Make("EnemyRocket"), Make("EnemyGrenade"), Make("EnemyShell") };
-		soldierPoint = Make("SoldierPoint", tag: "SoldierPoint").transform;
+		Scene.Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
+		Scene.Make("Settings", tag: "LevelSettings").AddComponent<LevelSettings>().levelType = levelType;
+		Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+		SoundsTransform sounds = Scene.Make("Sounds").AddComponent<SoundsTransform>();
+		sounds.soldiersBulletAudio = Scene.Make("SoldiersBulletAudio").AddComponent<AudioSource>().transform;
+		sounds.enemiesBulletAudio = Scene.Make("EnemiesBulletAudio").AddComponent<AudioSource>().transform;
+		Scene.Make("MyTransform").AddComponent<MyTransform>().soundsTransform = sounds;
+		SoldierStorage storage = Scene.Make("SoldierStorage", parent: Scene.Make("Root").transform).AddComponent<SoldierStorage>();
+		storage.soldierBullets = new[] { Scene.Make("SoldierBullet"), Scene.Make("SoldierGrenade") };
+		storage.enemyBullets = new[] { Scene.Make("EnemyBullet"), Scene.Make("EnemyRocket"), Scene.Make("EnemyGrenade"), Scene.Make("EnemyShell") };
+		soldierPoint = Scene.Make("SoldierPoint", tag: "SoldierPoint").transform;
 		
-		GameObject explosion = Make("Explosion");
-		Make("Radius", parent: explosion.transform).AddComponent<FiringRadius>().transform.localScale = new Vector3(8, 1, 1);
+		GameObject explosion = Scene.Make("Explosion");
+		Scene.Make("Radius", parent: explosion.transform).AddComponent<FiringRadius>().transform.localScale = new Vector3(8, 1, 1);
 		PlayerLoop.MakeAsset(explosion);
 		grenadeExplosion = explosion.transform;
-		snowParticle = Make("SnowParticle").transform;
-		metalParticle = Make("MetalParticle").transform;
+		snowParticle = Scene.Make("SnowParticle").transform;
+		metalParticle = Scene.Make("MetalParticle").transform;
 		metalParticle.gameObject.AddComponent<HitTurret>();
 		PlayerLoop.MakeAsset(metalParticle.gameObject);
 	}
@@ -47,7 +47,7 @@ public static partial class Program
 	/// </summary>
 	private static BulletHit Bullet(float z, Transform explosionPrefab = null)
 	{
-		BulletHit bullet = Make("SoldierBullet", 0, 0, z).AddComponent<BulletHit>();
+		BulletHit bullet = Scene.Make("SoldierBullet", 0, 0, z).AddComponent<BulletHit>();
 		bullet.bulletPrefab = bullet.transform;
 		bullet.isMoving = true;
 		bullet.speed = 600;
@@ -63,7 +63,7 @@ public static partial class Program
 	
 	private static GameObject Contact(string name, float x, float z, string tag, string layer = "Default")
 	{
-		GameObject go = Make(name, x, 0, z, tag: tag, layer: layer);
+		GameObject go = Scene.Make(name, x, 0, z, tag: tag, layer: layer);
 		go.AddComponent<Collider>();
 		return go;
 	}
@@ -92,7 +92,7 @@ public static partial class Program
 	private static CharacterBase Soldier<T>(string name, float x, float z, float hitPoint) where T : CharacterBase, new()
 	{
 		GameObject go = Contact(name, x, z, "SoldierBulletCollider", "Character");
-		Life(go, hitPoint);
+		Scene.Life(go, hitPoint);
 		return go.AddComponent<T>();
 	}
 	
@@ -118,7 +118,7 @@ public static partial class Program
 		{
 			BulletLevel(LevelSettings.LevelType.Normal);
 			enemies = new[] { Soldier<CharacterEnemy>("Enemy", 35, 0, 100), Soldier<CharacterEnemySniper>("Sniper", 35, 10, 100), Soldier<CharacterEnemySuicide>("Bomber", 35, 20, 100) };
-			GameObject blood = Make("Blood");
+			GameObject blood = Scene.Make("Blood");
 			blood.AddComponent<HitCharacter>();
 			PlayerLoop.MakeAsset(blood);
 			HitSpotCharacter spot = enemies[0].gameObject.AddComponent<HitSpotCharacter>();
@@ -142,9 +142,9 @@ public static partial class Program
 		{
 			BulletLevel(LevelSettings.LevelType.Normal);
 			GameObject go = Contact("Turret", 35, 0, "SoldierBulletCollider");
-			Life(go, 100);
+			Scene.Life(go, 100);
 			turret = go.AddComponent<Turret>();
-			turret.turretTransform = Make("TurretTop", 0, 2, 0, go.transform).transform;
+			turret.turretTransform = Scene.Make("TurretTop", 0, 2, 0, go.transform).transform;
 			turret.turretTransform.gameObject.AddComponent<TurretEnemyTurret>();
 			Bullet(0);
 		});
@@ -163,11 +163,11 @@ public static partial class Program
 		{
 			BulletLevel(LevelSettings.LevelType.Normal);
 			GameObject go = Contact("EnemyBase", 35, 0, "EnemyBulletCollider");
-			Life(go, 200);
+			Scene.Life(go, 200);
 			enemyBase = go.AddComponent<EnemyBase>();
 			enemy = Soldier<CharacterEnemy>("GuardBesideTheBase", 32, 3, 100);
 			go = Contact("AirStrike", 35, 20, "Untagged", "Helicopter");
-			Life(go, 3);
+			Scene.Life(go, 3);
 			airStrike = go.AddComponent<AirStrike>();
 			Bullet(0, grenadeExplosion);
 			Bullet(20, grenadeExplosion);
@@ -186,7 +186,7 @@ public static partial class Program
 			BulletLevel(LevelSettings.LevelType.Winter);
 			Contact("Ground", 35, 0, "Ground");
 			Contact("Building", 35, 10, "Untagged", "DestroyableBuilding").AddComponent<DestroyableBuilding>();
-			crate = Life(Make("Crate", 32, 0, 12), 10);
+			crate = Scene.Life(Scene.Make("Crate", 32, 0, 12), 10);
 			Bullet(0, grenadeExplosion);
 			Bullet(10, grenadeExplosion);
 		});
@@ -203,10 +203,10 @@ public static partial class Program
 			BulletLevel(LevelSettings.LevelType.Normal);
 			GameObject body = Contact("DeadEnemy", 35, 0, "Character", "Character");
 			HitSpotCharacter spot = body.AddComponent<HitSpotCharacter>();
-			spot.animal = Make("DeadEnemyBody", layer: "CharacterEnemy");
-			spot.health = Life(body, 0);
+			spot.animal = Scene.Make("DeadEnemyBody", layer: "CharacterEnemy");
+			spot.health = Scene.Life(body, 0);
 			Contact("InvisibleWall", 35, 10, "Wall", "InvisibleWall");
-			Life(Make("Crate", 31, 0, 0), 10);
+			Scene.Life(Scene.Make("Crate", 31, 0, 0), 10);
 			bullets = new[] { Bullet(0), Bullet(10) };
 		});
 		Fly(0.2f);
@@ -223,9 +223,9 @@ public static partial class Program
 		BulletStorage storage = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			storage = Make("BulletStorage").AddComponent<BulletStorage>();
-			storage.enemyBullets = new[] { Make("EnemyBullet1"), Make("EnemyBullet2") };
-			storage.soldierBullets = new[] { Make("SoldierBullet1") };
+			storage = Scene.Make("BulletStorage").AddComponent<BulletStorage>();
+			storage.enemyBullets = new[] { Scene.Make("EnemyBullet1"), Scene.Make("EnemyBullet2") };
+			storage.soldierBullets = new[] { Scene.Make("SoldierBullet1") };
 			foreach (GameObject go in storage.enemyBullets.Concat(storage.soldierBullets))
 				go.AddComponent<DestroyBullet>();
 		});

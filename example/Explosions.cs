@@ -8,15 +8,15 @@ public static partial class Program
 {
 	private static Transform Effect(string name)
 	{
-		GameObject effect = Make(name);
-		Make(name + "Flash", parent: effect.transform).AddComponent<EllipsoidParticleEmitter>();
+		GameObject effect = Scene.Make(name);
+		Scene.Make(name + "Flash", parent: effect.transform).AddComponent<EllipsoidParticleEmitter>();
 		PlayerLoop.MakeAsset(effect);
 		return effect.transform;
 	}
 	
 	private static AreaDamage Explosive(string name, float x, float z, float damage)
 	{
-		GameObject go = Make(name, x, 0, z);
+		GameObject go = Scene.Make(name, x, 0, z);
 		go.AddComponent<Collider>();
 		go.AddComponent<Rigidbody>();
 		AreaDamage areaDamage = go.AddComponent<AreaDamage>();
@@ -30,8 +30,8 @@ public static partial class Program
 	
 	private static CharacterBase Character<T>(string name, float x, float z, Transform parent = null) where T : CharacterBase, new()
 	{
-		GameObject go = Make(name, x, 0, z, parent);
-		Life(go, 100);
+		GameObject go = Scene.Make(name, x, 0, z, parent);
+		Scene.Life(go, 100);
 		return go.AddComponent<T>();
 	}
 	
@@ -47,13 +47,13 @@ public static partial class Program
 		CharacterBase[] enemies = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
-			Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+			Scene.Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
 			grenade = Explosive("Grenade", 0, 0, 50);
 			grenade.waitTimeFromFirstCollision = 1;
 			enemies = new[] { Character<CharacterEnemy>("EnemyAt3", 3, 0), Character<CharacterEnemy>("EnemyAt7.5", -7.5f, 0), Character<CharacterEnemy>("EnemyAt12", 12, 0), Character<CharacterEnemy>("EnemyBesideTheBarrel", 0, 17) };
 			barrel = Explosive("Barrel", 0, 9, 40);
-			barrel.gameObject.AddComponent<ExplosiveBarrel>().morphBarrelPrefab = Make("BarrelWreck").transform;
+			barrel.gameObject.AddComponent<ExplosiveBarrel>().morphBarrelPrefab = Scene.Make("BarrelWreck").transform;
 			PlayerLoop.MakeAsset(barrel.GetComponent<ExplosiveBarrel>().morphBarrelPrefab.gameObject);
 			barrel.gameObject.AddComponent<SparkParticles>().sparkBigPrefab = Effect("Sparks");
 		});
@@ -80,11 +80,11 @@ public static partial class Program
 		Health tank = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			cad = Make("CountAreaDamage").AddComponent<CountAreaDamage>();
-			explosion = Make("Explosion").transform;
-			soldierPoint = Make("SoldierPoint").transform;
+			cad = Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+			explosion = Scene.Make("Explosion").transform;
+			soldierPoint = Scene.Make("SoldierPoint").transform;
 			characters = new[] { Character<CharacterSoldier>("OwnSoldier", 1, 0, soldierPoint), Character<CharacterEnemy>("EnemyAt2", 2, 0), Character<CharacterEnemy>("EnemyAt7", 0, 7), Character<CharacterEnemy>("EnemyAt11", -11, 0) };
-			tank = Life(Make("Tank", 0, 0, -6), 300);
+			tank = Scene.Life(Scene.Make("Tank", 0, 0, -6), 300);
 		});
 		Console.WriteLine("a soldier's grenade: damage 20, radius 10, full up to 4");
 		cad.AreaDamage(explosion, soldierPoint, 10, 20, 4, 0, 0, false, CountAreaDamage.DamageType.Grenade);
@@ -103,21 +103,21 @@ public static partial class Program
 		CharacterBase[] characters = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("CountAreaDamage").AddComponent<CountAreaDamage>();
-			tank = Make("Tank", layer: "Overlay2D");
-			Life(tank, 100);
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+			tank = Scene.Make("Tank", layer: "Overlay2D");
+			Scene.Life(tank, 100);
 			tank.AddComponent<Tank>();
 			tank.AddComponent<Animation>();
 			tank.AddComponent<Collider>();
-			GameObject technical = Make("Technical", 10, 0, 0);
+			GameObject technical = Scene.Make("Technical", 10, 0, 0);
 			technical.AddComponent<Technical>();
 			technical.AddComponent<Animation>();
-			trigger = Make("VehicleTrigger").AddComponent<VehicleActivateTrigger>();
+			trigger = Scene.Make("VehicleTrigger").AddComponent<VehicleActivateTrigger>();
 			trigger.animationString = "advance";
 			trigger.vehicles = new[] { tank.transform, technical.transform };
-			Make("Soldier", layer: "Soldier").AddComponent<Collider>();
+			Scene.Make("Soldier", layer: "Soldier").AddComponent<Collider>();
 			
-			killZone = Make("KillZone", parent: tank.transform).AddComponent<VehicleKillZone>();
+			killZone = Scene.Make("KillZone", parent: tank.transform).AddComponent<VehicleKillZone>();
 			killZone.isActive = true;
 			AreaDamage areaDamage = killZone.gameObject.AddComponent<AreaDamage>();
 			areaDamage.explosionPrefab = Effect("KillZoneExplosion");
@@ -126,14 +126,14 @@ public static partial class Program
 			characters[0].level = 1;
 			foreach (CharacterBase character in characters)
 			{
-				GameObject spot = Make(character.name + "Spot", parent: character.transform, layer: "Character");
+				GameObject spot = Scene.Make(character.name + "Spot", parent: character.transform, layer: "Character");
 				spot.AddComponent<Collider>();
 				HitSpotCharacter hsc = spot.AddComponent<HitSpotCharacter>();
 				hsc.animal = character.gameObject;
 				hsc.health = character.GetComponent<Health>();
 			}
 			
-			VehicleDestroyed wreck = Make("TankWreck", 30, 0, 0).AddComponent<VehicleDestroyed>();
+			VehicleDestroyed wreck = Scene.Make("TankWreck", 30, 0, 0).AddComponent<VehicleDestroyed>();
 			wreck.explosionClip = new AudioClip { name = "wreck-blast" };
 			wreck.explosionPrefab = Effect("WreckExplosion");
 			wreck.explosionTime = 1;
@@ -167,7 +167,7 @@ public static partial class Program
 		CharacterBase[] characters = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			trigger = Make("SuicideTrigger").AddComponent<SuicideTrigger>();
+			trigger = Scene.Make("SuicideTrigger").AddComponent<SuicideTrigger>();
 			characters = new[] { Character<CharacterEnemySuicide>("SuicideBomber", 0, 0), Character<CharacterEnemy>("EnemySoldier", 1, 0) };
 			foreach (CharacterBase character in characters)
 			{

@@ -12,12 +12,12 @@ public static partial class Program
 		Collider soldier = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("AssignmentCheck").AddComponent<AssigmentSuccessfulCheck>();
-			point = Make("SwapPoint", parent: Make("Bridge", tag: "BridgeAssignmentPoint").transform).AddComponent<SwapPoint>();
-			point.ring = Make("Ring", parent: point.transform).transform;
-			Make("RingParticle", parent: point.ring).AddComponent<ParticleEmitter>();
-			GameObject go = Make("Soldier", layer: "Soldier");
-			Life(go, 100);
+			Scene.Make("AssignmentCheck").AddComponent<AssigmentSuccessfulCheck>();
+			point = Scene.Make("SwapPoint", parent: Scene.Make("Bridge", tag: "BridgeAssignmentPoint").transform).AddComponent<SwapPoint>();
+			point.ring = Scene.Make("Ring", parent: point.transform).transform;
+			Scene.Make("RingParticle", parent: point.ring).AddComponent<ParticleEmitter>();
+			GameObject go = Scene.Make("Soldier", layer: "Soldier");
+			Scene.Life(go, 100);
 			go.AddComponent<CharacterSoldier>();
 			soldier = go.AddComponent<Collider>();
 		});
@@ -38,11 +38,11 @@ public static partial class Program
 		GameObject spawnPoint = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			prisoners = Make("Prisoners").AddComponent<PrisonerActivate>();
-			prisoners.civilians = new[] { Make("Prisoner1"), Make("Prisoner2") };
+			prisoners = Scene.Make("Prisoners").AddComponent<PrisonerActivate>();
+			prisoners.civilians = new[] { Scene.Make("Prisoner1"), Scene.Make("Prisoner2") };
 			foreach (GameObject civilian in prisoners.civilians)
 				civilian.AddComponent<CharacterCivilian>();
-			spawnPoint = Make("EnemySpawnPoint");
+			spawnPoint = Scene.Make("EnemySpawnPoint");
 			spawnPoint.SetActiveRecursively(false);
 			prisoners.enemySpawnPoints = new[] { spawnPoint };
 		});
@@ -61,17 +61,17 @@ public static partial class Program
 		GameObject root = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("Register").AddComponent<Register>();
-			Make("LevelSwitch").AddComponent<LevelSwitch>();
-			root = Make("ZombieDebrief");
+			Scene.Make("Register").AddComponent<Register>();
+			Scene.Make("LevelSwitch").AddComponent<LevelSwitch>();
+			root = Scene.Make("ZombieDebrief");
 			debrief = root.AddComponent<ZombieDebrief>();
 			root.AddComponent<TweenPosition>();
-			debrief.objectRoot = Make("Panel", parent: root.transform).transform;
+			debrief.objectRoot = Scene.Make("Panel", parent: root.transform).transform;
 			Transform[] labels = new Transform[4];
 			string[] names = { "Score", "HighScore", "Wave", "Time" };
 			for (int i = 0; i < 4; i++)
 			{
-				labels[i] = Make(names[i] + "Label", 0, -40 * i, 0, debrief.objectRoot).transform;
+				labels[i] = Scene.Make(names[i] + "Label", 0, -40 * i, 0, debrief.objectRoot).transform;
 				labels[i].gameObject.AddComponent<UILabel>();
 				TweenPosition tween = labels[i].gameObject.AddComponent<TweenPosition>();
 				tween.from = new Vector3(-300, -40 * i, 0);
@@ -82,8 +82,8 @@ public static partial class Program
 			debrief.highScore = labels[1];
 			debrief.waveText = labels[2];
 			debrief.timeText = labels[3];
-			debrief.newHighScoreText = Make("NewHighScoreText", parent: root.transform).transform;
-			debrief.newHighScoreImage = Make("NewHighScoreImage", parent: root.transform).transform;
+			debrief.newHighScoreText = Scene.Make("NewHighScoreText", parent: root.transform).transform;
+			debrief.newHighScoreImage = Scene.Make("NewHighScoreImage", parent: root.transform).transform;
 			root.SetActiveRecursively(false);
 		});
 		Console.WriteLine("the game ends: score " + score + " after a best of " + PlayerPrefs.GetInt("HighScore", 0) + ", wave 7 at 03:10");

@@ -48,32 +48,14 @@ public static partial class Program
 		return new KeyValuePair<string, Action>(title, scene);
 	}
 	
-	private static GameObject Make(string name, float x = 0, float y = 0, float z = 0, Transform parent = null, string tag = "Untagged", string layer = "Default")
-	{
-		GameObject go = new GameObject(name);
-		go.tag = tag;
-		go.layer = LayerMask.NameToLayer(layer);
-		go.transform.parent = parent;
-		go.transform.localPosition = new Vector3(x, y, z);
-		return go;
-	}
-	
-	private static Health Life(GameObject go, float hitPoint)
-	{
-		Health health = go.AddComponent<Health>();
-		health.hitPoint = hitPoint;
-		health.maxHitPoint = hitPoint;
-		return health;
-	}
-	
 	private static void ShootingTargetScene()
 	{
 		Transform runner = null, board = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Transform lane = Make("Lane", 100, 0, 0).transform;
-			runner = Make("Runner", 3, 2, 0, lane).transform;
-			ShootingTarget shootingTarget = Make("Board").AddComponent<ShootingTarget>();
+			Transform lane = Scene.Make("Lane", 100, 0, 0).transform;
+			runner = Scene.Make("Runner", 3, 2, 0, lane).transform;
+			ShootingTarget shootingTarget = Scene.Make("Board").AddComponent<ShootingTarget>();
 			shootingTarget.targetToFollow = runner;
 			board = shootingTarget.transform;
 		});

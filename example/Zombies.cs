@@ -13,23 +13,23 @@ public static partial class Program
 		CharacterBase[] soldiers = new CharacterBase[3];
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
-			Make("CountAreaDamage").AddComponent<CountAreaDamage>();
-			Make("Mimicry").AddComponent<CalculateDistanceMimicry>();
-			SceneInformation info = Make("SceneInformation").AddComponent<SceneInformation>();
+			Scene.Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+			Scene.Make("Mimicry").AddComponent<CalculateDistanceMimicry>();
+			SceneInformation info = Scene.Make("SceneInformation").AddComponent<SceneInformation>();
 			info.softMaxTargetDistance = 10;
 			info.soldierPoints = new GameObject[5];
 			float[] xs = { 14, 6, 9 };
 			for (int i = 0; i < 3; i++)
 			{
-				info.soldierPoints[i] = Make("SoldierPoint" + (i + 1), xs[i], 0, 0, tag: "SoldierPoint");
+				info.soldierPoints[i] = Scene.Make("SoldierPoint" + (i + 1), xs[i], 0, 0, tag: "SoldierPoint");
 				soldiers[i] = Character<CharacterSoldier>("Soldier" + (i + 1) + "At" + xs[i], 0, 0, info.soldierPoints[i].transform);
 			}
-			info.soldierPoints[3] = Make("CivilianSoldier", -3, 0, 0);
-			info.soldierPoints[4] = Make("CivilianSoldier", 0, 0, -3);
+			info.soldierPoints[3] = Scene.Make("CivilianSoldier", -3, 0, 0);
+			info.soldierPoints[4] = Scene.Make("CivilianSoldier", 0, 0, -3);
 			
-			GameObject go = Make("ZombieChicken");
-			Life(go, 30);
+			GameObject go = Scene.Make("ZombieChicken");
+			Scene.Life(go, 30);
 			go.AddComponent<CharacterController>();
 			go.AddComponent<Animation>();
 			go.AddComponent<Locomotion>();
@@ -42,7 +42,7 @@ public static partial class Program
 			chicken.explosionDamage = 40;
 			chicken.explosionDamageRadius = 3;
 			chicken.explosionDamageReductionDistance = 1;
-			drop = Make("ZombieDrop", 0, 0, 2).transform;
+			drop = Scene.Make("ZombieDrop", 0, 0, 2).transform;
 			drop.gameObject.AddComponent<CharacterController>();
 			drop.gameObject.AddComponent<CharacterControllerMover>();
 			chicken.zombieDrop = drop;
@@ -58,19 +58,19 @@ public static partial class Program
 		
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
-			Make("Mimicry").AddComponent<CalculateDistanceMimicry>();
-			SceneInformation info = Make("SceneInformation").AddComponent<SceneInformation>();
-			info.soldierPoints = new[] { Make("CivilianSoldier"), Make("CivilianSoldier") };
-			GameObject go = Make("ZombieChicken");
-			Life(go, 30);
+			Scene.Make("Camera", 0, 20, -20, tag: "MainCamera").AddComponent<Camera>();
+			Scene.Make("Mimicry").AddComponent<CalculateDistanceMimicry>();
+			SceneInformation info = Scene.Make("SceneInformation").AddComponent<SceneInformation>();
+			info.soldierPoints = new[] { Scene.Make("CivilianSoldier"), Scene.Make("CivilianSoldier") };
+			GameObject go = Scene.Make("ZombieChicken");
+			Scene.Life(go, 30);
 			go.AddComponent<Locomotion>();
 			go.AddComponent<Pathfinding.Seeker>();
 			chicken = go.AddComponent<ZombieChicken>();
-			chicken.hitParticlePrefab = Make("Feathers").transform;
+			chicken.hitParticlePrefab = Scene.Make("Feathers").transform;
 			chicken.hitParticlePrefab.gameObject.AddComponent<HitAnimalParticle>();
 			PlayerLoop.MakeAsset(chicken.hitParticlePrefab.gameObject);
-			Make("Shooter", 15, 0, 0);
+			Scene.Make("Shooter", 15, 0, 0);
 		});
 		PlayerLoop.Frame();
 		chicken.HitAnimal(10, GameObject.Find("Shooter").transform, true, CountAreaDamage.DamageType.Bullet);
@@ -82,10 +82,10 @@ public static partial class Program
 		CharacterBase[] soldiers = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Make("AudioClips").AddComponent<AudioSource>().gameObject.AddComponent<AudioClips>();
-			CharacterEnemyCharge zombie = Make("VomitZombie").AddComponent<CharacterEnemyCharge>();
+			Scene.Make("AudioClips").AddComponent<AudioSource>().gameObject.AddComponent<AudioClips>();
+			CharacterEnemyCharge zombie = Scene.Make("VomitZombie").AddComponent<CharacterEnemyCharge>();
 			zombie.audio1.FMODEVENT = new AudioClip { name = "soldier-retches" };
-			CountVomitDamage vomit = Make("Vomit").AddComponent<CountVomitDamage>();
+			CountVomitDamage vomit = Scene.Make("Vomit").AddComponent<CountVomitDamage>();
 			vomit.SetCharacterEnemyCharge(zombie);
 			vomit.hitDistance = 2;
 			vomit.hitForceFactor = 5;
