@@ -101,8 +101,8 @@ public partial class SwapPoint : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// After a second the swap effect shows, the new soldier appears at the point, and the swap
-	/// is made; a respawn point can then be triggered again.
+	/// After a second the swap effect shows, the new soldier appears at the point, a respawn point
+	/// can be triggered again, and the swap is made.
 	/// </summary>
 	private IEnumerator Delay()
 	{
@@ -114,9 +114,9 @@ public partial class SwapPoint : MonoBehaviour
 		if (newSoldierPrefab)
 			newSoldier = Instantiate(newSoldierPrefab, myTransform.position, myTransform.rotation) as Transform;
 		
-		Swap();
-		
 		if (isRespawn)
 			isTriggered = false;
+		
+		Swap();
 	}
 }

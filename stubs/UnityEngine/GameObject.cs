@@ -81,13 +81,6 @@ namespace UnityEngine
 				PlayerLoop.AwakeTree(this);
 		}
 		
-		public void SetActive(bool state)
-		{
-			isActive = state;
-			if (state)
-				PlayerLoop.AwakeTree(this);
-		}
-		
 		public static GameObject Find(string name)
 		{
 			return Live().FirstOrDefault(go => go.activeInHierarchy && go.name == name);
