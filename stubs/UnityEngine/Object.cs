@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -80,8 +79,7 @@ namespace UnityEngine
 		
 		internal Object Copy()
 		{
-			Object copy = (Object)MemberwiseClone();
-			return copy;
+			return (Object)MemberwiseClone();
 		}
 		
 		public static void Destroy(Object obj)
