@@ -57,8 +57,8 @@ public partial class CountAreaDamage : MonoBehaviour
 				hitForce = damage * shooterDamageShare;
 			}
 			
-			CharacterBase characterBase = health.GetComponent("CharacterBase") as CharacterBase;
 			AnimalBase animalBase = health.GetComponent("AnimalBase") as AnimalBase;
+			CharacterBase characterBase = animalBase as CharacterBase;
 			EnemyBase enemyBase = health.GetComponent("EnemyBase") as EnemyBase;
 			Turret turret = health.GetComponent("Turret") as Turret;
 			

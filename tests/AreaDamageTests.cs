@@ -7,7 +7,7 @@ public class AreaDamageTests
 	private static Transform Effect(string name)
 	{
 		GameObject effect = Scene.Make(name);
-		Scene.Make("Flash", parent: effect.transform).Add<EllipsoidParticleEmitter>();
+		Scene.Make("Flash", parent: effect.transform).AddComponent<EllipsoidParticleEmitter>();
 		PlayerLoop.MakeAsset(effect);
 		return effect.transform;
 	}
@@ -15,9 +15,9 @@ public class AreaDamageTests
 	private static AreaDamage Explosive(string name, float x, bool barrel = false)
 	{
 		GameObject go = Scene.Make(name, x, 0, 0);
-		go.Add<Collider>();
-		go.Add<Rigidbody>();
-		AreaDamage areaDamage = go.Add<AreaDamage>();
+		go.AddComponent<Collider>();
+		go.AddComponent<Rigidbody>();
+		AreaDamage areaDamage = go.AddComponent<AreaDamage>();
 		areaDamage.explosionPrefab = Effect(name + "Explosion");
 		areaDamage.explosionAudioClips = new[] { new AudioClip { name = "boom" } };
 		areaDamage.damage = 50;
@@ -26,8 +26,8 @@ public class AreaDamageTests
 		areaDamage.waitTimeFromFirstCollision = 1;
 		if (barrel)
 		{
-			go.Add<ExplosiveBarrel>().morphBarrelPrefab = Effect("Wreck");
-			go.Add<SparkParticles>().sparkBigPrefab = Effect("Sparks");
+			go.AddComponent<ExplosiveBarrel>().morphBarrelPrefab = Effect("Wreck");
+			go.AddComponent<SparkParticles>().sparkBigPrefab = Effect("Sparks");
 		}
 		return areaDamage;
 	}
@@ -36,7 +36,7 @@ public class AreaDamageTests
 	{
 		GameObject go = Scene.Make(name, x, 0, 0, parent);
 		go.Life(100);
-		return go.Add<CharacterEnemy>();
+		return go.AddComponent<CharacterEnemy>();
 	}
 	
 	[Fact]
@@ -46,8 +46,8 @@ public class AreaDamageTests
 		CharacterEnemy near = null, middle = null, far = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("Camera", tag: "MainCamera").Add<Camera>();
-			Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
+			Scene.Make("Camera", tag: "MainCamera").AddComponent<Camera>();
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
 			grenade = Explosive("Grenade", 0);
 			grenade.setDragWhenCollision = true;
 			grenade.drag = 4;
@@ -89,7 +89,7 @@ public class AreaDamageTests
 		CharacterEnemy enemy = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
 			mine = Explosive("Mine", 0);
 			mine.useTrigger = true;
 			enemy = Enemy("Enemy", 1);
@@ -99,7 +99,7 @@ public class AreaDamageTests
 		PlayerLoop.Run(1.5f);
 		Assert.Equal(100f, enemy.health.hitPoint);
 		
-		mine.SendMessage("OnTriggerEnter", enemy.gameObject.Add<Collider>());
+		mine.SendMessage("OnTriggerEnter", enemy.gameObject.AddComponent<Collider>());
 		PlayerLoop.Run(0.5f);
 		mine.SendMessage("OnTriggerEnter", enemy.GetComponent<Collider>());
 		PlayerLoop.Run(1f);
@@ -115,7 +115,7 @@ public class AreaDamageTests
 		Health vehicle = null, turret = null, enemyBase = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			cad = Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
+			cad = Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
 			explosion = Scene.Make("Explosion").transform;
 			shooter = Scene.Make("SoldierPoint").transform;
 			own = Enemy("OwnSoldier", 1, shooter);
@@ -125,10 +125,10 @@ public class AreaDamageTests
 			vehicle = Scene.Make("Tank", 0, 0, 6).Life(100);
 			GameObject go = Scene.Make("Turret", 0, 0, -8);
 			turret = go.Life(100);
-			go.Add<Turret>();
+			go.AddComponent<Turret>();
 			go = Scene.Make("EnemyBase", -10, 0, 0);
 			enemyBase = go.Life(100);
-			go.Add<EnemyBase>();
+			go.AddComponent<EnemyBase>();
 		});
 		
 		cad.AreaDamage(explosion, shooter, 10, 20, 4, 0, 0, false, CountAreaDamage.DamageType.Grenade);

@@ -16,10 +16,10 @@ public class BulletHitTests
 	{
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("Camera", tag: "MainCamera").Add<Camera>();
-			Scene.Make("Settings", tag: "LevelSettings").Add<LevelSettings>().levelType = levelType;
-			Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
-			bullet = Scene.Make("SoldierBullet").Add<BulletHit>();
+			Scene.Make("Camera", tag: "MainCamera").AddComponent<Camera>();
+			Scene.Make("Settings", tag: "LevelSettings").AddComponent<LevelSettings>().levelType = levelType;
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+			bullet = Scene.Make("SoldierBullet").AddComponent<BulletHit>();
 			bullet.bulletPrefab = bullet.transform;
 			bullet.shooter = Scene.Make("SoldierPoint", tag: "SoldierPoint").transform;
 			bullet.hitForce = 30;
@@ -30,7 +30,7 @@ public class BulletHitTests
 			if (withExplosion)
 			{
 				GameObject explosion = Scene.Make("Explosion");
-				Scene.Make("Radius", parent: explosion.transform).Add<FiringRadius>().transform.localScale = new Vector3(8, 1, 1);
+				Scene.Make("Radius", parent: explosion.transform).AddComponent<FiringRadius>().transform.localScale = new Vector3(8, 1, 1);
 				PlayerLoop.MakeAsset(explosion);
 				bullet.explosionPrefab = explosion.transform;
 			}
@@ -42,7 +42,7 @@ public class BulletHitTests
 	private GameObject Target(string name, float x, string tag = "Untagged", string layer = "Default")
 	{
 		GameObject target = Scene.Make(name, x, 0, 0, tag: tag, layer: layer);
-		target.Add<Collider>();
+		target.AddComponent<Collider>();
 		return target;
 	}
 	
@@ -50,7 +50,7 @@ public class BulletHitTests
 	{
 		GameObject enemy = Target(name, x, "SoldierBulletCollider", "Character");
 		enemy.Life(hitPoint);
-		return enemy.Add<T>();
+		return enemy.AddComponent<T>();
 	}
 	
 	private void Hit(GameObject other)
@@ -60,11 +60,11 @@ public class BulletHitTests
 	
 	private static SoundsTransform Sounds()
 	{
-		SoundsTransform sounds = Scene.Make("Sounds").Add<SoundsTransform>();
-		sounds.soldiersBulletAudio = Scene.Make("SoldiersBulletAudio").Add<AudioSource>().transform;
-		sounds.enemiesBulletAudio = Scene.Make("EnemiesBulletAudio").Add<AudioSource>().transform;
-		Scene.Make("MyTransform").Add<MyTransform>().soundsTransform = sounds;
-		SoldierStorage storage = Scene.Make("Storage", parent: Scene.Make("Root").transform).Add<SoldierStorage>();
+		SoundsTransform sounds = Scene.Make("Sounds").AddComponent<SoundsTransform>();
+		sounds.soldiersBulletAudio = Scene.Make("SoldiersBulletAudio").AddComponent<AudioSource>().transform;
+		sounds.enemiesBulletAudio = Scene.Make("EnemiesBulletAudio").AddComponent<AudioSource>().transform;
+		Scene.Make("MyTransform").AddComponent<MyTransform>().soundsTransform = sounds;
+		SoldierStorage storage = Scene.Make("Storage", parent: Scene.Make("Root").transform).AddComponent<SoldierStorage>();
 		storage.soldierBullets = new[] { new GameObject("SoldierBullet"), new GameObject("SoldierGrenade") };
 		storage.enemyBullets = new[] { new GameObject("EnemyBullet"), new GameObject("EnemyRocket"), new GameObject("EnemyGrenade"), new GameObject("EnemyShell") };
 		return sounds;
@@ -112,10 +112,10 @@ public class BulletHitTests
 			enemy = Enemy<CharacterEnemy>("Enemy", 0, 100);
 			enemy.transform.position = new Vector3(0, 0, 5);
 			GameObject blood = Scene.Make("Blood");
-			blood.Add<HitCharacter>();
-			blood.Add<Fake3DAudio>();
+			blood.AddComponent<HitCharacter>();
+			blood.AddComponent<Fake3DAudio>();
 			PlayerLoop.MakeAsset(blood);
-			HitSpotCharacter spot = enemy.gameObject.Add<HitSpotCharacter>();
+			HitSpotCharacter spot = enemy.gameObject.AddComponent<HitSpotCharacter>();
 			spot.animal = enemy.gameObject;
 			spot.health = enemy.health;
 			spot.hitParticle = blood.transform;
@@ -174,11 +174,11 @@ public class BulletHitTests
 		{
 			GameObject go = Target("Turret", 1, "SoldierBulletCollider");
 			go.Life(100);
-			turret = go.Add<Turret>();
+			turret = go.AddComponent<Turret>();
 			turret.turretTransform = Scene.Make("Top", parent: go.transform).transform;
-			turret.turretTransform.gameObject.Add<TurretEnemyTurret>();
+			turret.turretTransform.gameObject.AddComponent<TurretEnemyTurret>();
 			GameObject metal = Scene.Make("Metal");
-			metal.Add<HitTurret>();
+			metal.AddComponent<HitTurret>();
 			PlayerLoop.MakeAsset(metal);
 			bullet.hitMetalParticle = metal.transform;
 			Scene.Make("Soldier", tag: "Soldier");
@@ -201,7 +201,7 @@ public class BulletHitTests
 		{
 			GameObject go = Target("EnemyBase", 1, "EnemyBulletCollider");
 			go.Life(100);
-			enemyBase = go.Add<EnemyBase>();
+			enemyBase = go.AddComponent<EnemyBase>();
 			near = Scene.Make("Crate", 2, 0, 0).Life(10);
 		}, withExplosion: true);
 		
@@ -222,10 +222,10 @@ public class BulletHitTests
 		{
 			GameObject strike = Target("AirStrike", 1, layer: "Helicopter");
 			strike.Life(100);
-			airStrike = strike.Add<AirStrike>();
+			airStrike = strike.AddComponent<AirStrike>();
 			GameObject heli = Target("Heli", 1, layer: "Helicopter");
 			heli.Life(100);
-			helicopter = heli.Add<EnemyHelicopter>();
+			helicopter = heli.AddComponent<EnemyHelicopter>();
 		});
 		bullet.shooter.name = shooter;
 		
@@ -271,12 +271,12 @@ public class BulletHitTests
 		Load(() =>
 		{
 			wall = Target("Wall", 0, tag: "Ground");
-			if (surface == "DestroyableBox") wall.Add<DestroyableBox>();
-			if (surface == "DestroyableBarrel") wall.Add<DestroyableBarrel>();
-			if (surface == "DestroyableFence") wall.Add<DestroyableFence>();
-			if (surface == "Target") wall.Add<Target>();
-			if (surface == "DestroyableIce") wall.Add<DestroyableIce>();
-			if (surface == "BrokenIce") wall.Add<DestroyableIce>().isBroken = true;
+			if (surface == "DestroyableBox") wall.AddComponent<DestroyableBox>();
+			if (surface == "DestroyableBarrel") wall.AddComponent<DestroyableBarrel>();
+			if (surface == "DestroyableFence") wall.AddComponent<DestroyableFence>();
+			if (surface == "Target") wall.AddComponent<Target>();
+			if (surface == "DestroyableIce") wall.AddComponent<DestroyableIce>();
+			if (surface == "BrokenIce") wall.AddComponent<DestroyableIce>().isBroken = true;
 			bullet.hitBoardParticle = Scene.Make("BoardParticle", 50, 0, 0).transform;
 			bullet.hitMetalParticle = Scene.Make("MetalParticle", 50, 0, 0).transform;
 			bullet.hitOtherParticle = Scene.Make("OtherParticle", 50, 0, 0).transform;
@@ -298,7 +298,7 @@ public class BulletHitTests
 			wall = Target("Wall", 0);
 			GameObject chip = Scene.Make("Chip");
 			PlayerLoop.MakeAsset(chip);
-			wall.Add<RandomParticle>().particles = new[] { chip.transform };
+			wall.AddComponent<RandomParticle>().particles = new[] { chip.transform };
 		});
 		
 		Hit(wall);
@@ -320,7 +320,7 @@ public class BulletHitTests
 		Load(() =>
 		{
 			spot = Target("Spot", 0, "Character", layer);
-			HitSpotCharacter hsc = spot.Add<HitSpotCharacter>();
+			HitSpotCharacter hsc = spot.AddComponent<HitSpotCharacter>();
 			hsc.animal = Scene.Make("Animal", layer: animalLayer);
 			hsc.health = spot.Life(hitPoint);
 			near = Scene.Make("Crate", 1, 0, 0).Life(10);
@@ -342,11 +342,11 @@ public class BulletHitTests
 		BulletStorage storage = null;
 		Load(() =>
 		{
-			storage = Scene.Make("BulletStorage").Add<BulletStorage>();
+			storage = Scene.Make("BulletStorage").AddComponent<BulletStorage>();
 			storage.enemyBullets = new[] { Scene.Make("EnemyBullet") };
 			storage.soldierBullets = new[] { Scene.Make("SoldierBullet1"), Scene.Make("SoldierBullet2") };
 			foreach (GameObject go in storage.enemyBullets.Concat(storage.soldierBullets))
-				go.Add<DestroyBullet>();
+				go.AddComponent<DestroyBullet>();
 		});
 		
 		Assert.Same(storage, storage.enemyBullets[0].GetComponent<DestroyBullet>().enemyBulletStorage);

@@ -11,7 +11,7 @@ public class ShootingTargetTests
 		{
 			parent = Scene.Make("Lane", 100, 0, 0).transform;
 			target = Scene.Make("Runner", 3, 2, 5, parent).transform;
-			ShootingTarget shootingTarget = Scene.Make("Board").Add<ShootingTarget>();
+			ShootingTarget shootingTarget = Scene.Make("Board").AddComponent<ShootingTarget>();
 			shootingTarget.targetToFollow = target;
 			board = shootingTarget.transform;
 		});

@@ -9,19 +9,19 @@ public class SwapPointTests
 	{
 		GameObject soldier = Scene.Make(name, layer: "Soldier");
 		soldier.Life(hitPoint);
-		soldier.Add<CharacterSoldier>();
-		return soldier.Add<Collider>();
+		soldier.AddComponent<CharacterSoldier>();
+		return soldier.AddComponent<Collider>();
 	}
 	
 	private void Load()
 	{
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("AssignmentCheck").Add<AssigmentSuccessfulCheck>();
+			Scene.Make("AssignmentCheck").AddComponent<AssigmentSuccessfulCheck>();
 			GameObject assignmentPoint = Scene.Make("Bridge", tag: "AssignmentPoint");
-			point = Scene.Make("SwapPoint", parent: assignmentPoint.transform).Add<SwapPoint>();
+			point = Scene.Make("SwapPoint", parent: assignmentPoint.transform).AddComponent<SwapPoint>();
 			point.ring = Scene.Make("Ring", parent: point.transform).transform;
-			Scene.Make("RingParticle", parent: point.ring).Add<ParticleEmitter>();
+			Scene.Make("RingParticle", parent: point.ring).AddComponent<ParticleEmitter>();
 		});
 	}
 	
@@ -73,9 +73,9 @@ public class SwapPointTests
 		GameObject spawnPoint = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			prisoners = Scene.Make("Prisoners").Add<PrisonerActivate>();
+			prisoners = Scene.Make("Prisoners").AddComponent<PrisonerActivate>();
 			for (int i = 0; i < 2; i++)
-				civilians[i] = Scene.Make("Civilian" + i).Add<CharacterCivilian>();
+				civilians[i] = Scene.Make("Civilian" + i).AddComponent<CharacterCivilian>();
 			spawnPoint = Scene.Make("EnemySpawnPoint");
 			spawnPoint.SetActiveRecursively(false);
 			prisoners.civilians = new[] { civilians[0].gameObject, civilians[1].gameObject };

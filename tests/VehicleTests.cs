@@ -10,19 +10,19 @@ public class VehicleTests
 		Collider soldier = null, enemy = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			trigger = Scene.Make("Trigger").Add<VehicleActivateTrigger>();
+			trigger = Scene.Make("Trigger").AddComponent<VehicleActivateTrigger>();
 			trigger.animationString = "drive";
 			GameObject tank = Scene.Make("Tank");
-			tank.Add<Tank>();
-			tank.Add<Animation>();
+			tank.AddComponent<Tank>();
+			tank.AddComponent<Animation>();
 			GameObject technical = Scene.Make("Technical");
-			technical.Add<Technical>();
-			technical.Add<Animation>();
+			technical.AddComponent<Technical>();
+			technical.AddComponent<Animation>();
 			GameObject wreck = Scene.Make("Wreck");
-			wreck.Add<Animation>();
+			wreck.AddComponent<Animation>();
 			trigger.vehicles = new[] { tank.transform, wreck.transform, technical.transform };
-			soldier = Scene.Make("Soldier", layer: "Soldier").Add<Collider>();
-			enemy = Scene.Make("Enemy", layer: "Enemy").Add<Collider>();
+			soldier = Scene.Make("Soldier", layer: "Soldier").AddComponent<Collider>();
+			enemy = Scene.Make("Enemy", layer: "Enemy").AddComponent<Collider>();
 		});
 		
 		string output = Scene.Output(() =>
@@ -45,18 +45,18 @@ public class VehicleTests
 		Collider highSpot = null, lowSpot = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
 			tank = Scene.Make("Tank", layer: "Overlay2D");
 			tank.Life(100);
-			tank.Add<Tank>();
-			tank.Add<Collider>();
+			tank.AddComponent<Tank>();
+			tank.AddComponent<Collider>();
 			other = Scene.Make("OtherTank", layer: "Overlay2D");
 			other.Life(100);
-			other.Add<Tank>();
-			other.Add<Collider>();
-			killZone = Scene.Make("KillZone", parent: tank.transform).Add<VehicleKillZone>();
+			other.AddComponent<Tank>();
+			other.AddComponent<Collider>();
+			killZone = Scene.Make("KillZone", parent: tank.transform).AddComponent<VehicleKillZone>();
 			killZone.isActive = true;
-			areaDamage = killZone.gameObject.Add<AreaDamage>();
+			areaDamage = killZone.gameObject.AddComponent<AreaDamage>();
 			GameObject explosion = Scene.Make("Explosion");
 			PlayerLoop.MakeAsset(explosion);
 			areaDamage.explosionPrefab = explosion.transform;
@@ -65,13 +65,13 @@ public class VehicleTests
 			{
 				GameObject character = Scene.Make("Level" + level, 30, 0, 0);
 				Health health = character.Life(100);
-				character.Add<CharacterEnemy>().level = level;
+				character.AddComponent<CharacterEnemy>().level = level;
 				GameObject spot = Scene.Make("Spot", parent: character.transform, layer: "Character");
-				HitSpotCharacter hsc = spot.Add<HitSpotCharacter>();
+				HitSpotCharacter hsc = spot.AddComponent<HitSpotCharacter>();
 				hsc.animal = character;
 				hsc.health = health;
-				if (level == 1) { high = health; highSpot = spot.Add<Collider>(); }
-				else { low = health; lowSpot = spot.Add<Collider>(); }
+				if (level == 1) { high = health; highSpot = spot.AddComponent<Collider>(); }
+				else { low = health; lowSpot = spot.AddComponent<Collider>(); }
 			}
 		});
 		
@@ -96,7 +96,7 @@ public class VehicleTests
 		VehicleDestroyed wreck = null, bare = null;
 		string output = Scene.Output(() => PlayerLoop.LoadScene(() =>
 		{
-			wreck = Scene.Make("Wreck", 0, 0, 0).Add<VehicleDestroyed>();
+			wreck = Scene.Make("Wreck", 0, 0, 0).AddComponent<VehicleDestroyed>();
 			wreck.explosionClip = new AudioClip { name = "tank-blast" };
 			wreck.explosionPrefab = Scene.Make("Blast").transform;
 			wreck.smokePrefab = Scene.Make("Smoke").transform;
@@ -105,7 +105,7 @@ public class VehicleTests
 			wreck.explosionPositionYFromPivot = 2;
 			wreck.explosionTime = 1;
 			wreck.smokeTime = 3;
-			bare = Scene.Make("BareWreck").Add<VehicleDestroyed>();
+			bare = Scene.Make("BareWreck").AddComponent<VehicleDestroyed>();
 		}));
 		
 		output += Scene.Output(() => PlayerLoop.Frame());
@@ -128,16 +128,16 @@ public class VehicleTests
 		CharacterEnemy soldier = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			trigger = Scene.Make("SuicideTrigger").Add<SuicideTrigger>();
-			bomber = Scene.Make("Bomber", tag: "Enemy").Add<CharacterEnemySuicide>();
-			untagged = Scene.Make("Untagged").Add<CharacterEnemySuicide>();
-			soldier = Scene.Make("Soldier", tag: "Enemy").Add<CharacterEnemy>();
+			trigger = Scene.Make("SuicideTrigger").AddComponent<SuicideTrigger>();
+			bomber = Scene.Make("Bomber", tag: "Enemy").AddComponent<CharacterEnemySuicide>();
+			untagged = Scene.Make("Untagged").AddComponent<CharacterEnemySuicide>();
+			soldier = Scene.Make("Soldier", tag: "Enemy").AddComponent<CharacterEnemy>();
 			foreach (CharacterBase character in new CharacterBase[] { bomber, untagged, soldier })
 				character.gameObject.Life(100);
 		});
 		
 		foreach (CharacterBase character in new CharacterBase[] { bomber, untagged, soldier })
-			trigger.SendMessage("OnTriggerEnter", character.gameObject.Add<Collider>());
+			trigger.SendMessage("OnTriggerEnter", character.gameObject.AddComponent<Collider>());
 		
 		Assert.True(bomber.isKilled);
 		Assert.False(untagged.isKilled);

@@ -19,18 +19,18 @@ public class ZombieDebriefTests
 		PlayerPrefs.SetInt("HighScore", 100);
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("Register").Add<Register>();
-			Scene.Make("LevelSwitch").Add<LevelSwitch>();
+			Scene.Make("Register").AddComponent<Register>();
+			Scene.Make("LevelSwitch").AddComponent<LevelSwitch>();
 			root = Scene.Make("Debrief");
-			debrief = root.Add<ZombieDebrief>();
-			root.Add<TweenPosition>();
+			debrief = root.AddComponent<ZombieDebrief>();
+			root.AddComponent<TweenPosition>();
 			debrief.objectRoot = Scene.Make("Panel", parent: root.transform).transform;
 			Transform[] labels = new Transform[4];
 			for (int i = 0; i < 4; i++)
 			{
 				labels[i] = Scene.Make("Label" + i, parent: debrief.objectRoot).transform;
-				labels[i].gameObject.Add<UILabel>();
-				TweenPosition tween = labels[i].gameObject.Add<TweenPosition>();
+				labels[i].gameObject.AddComponent<UILabel>();
+				TweenPosition tween = labels[i].gameObject.AddComponent<TweenPosition>();
 				tween.from = new Vector3(-300, 0, 0);
 				tween.duration = 0.5f;
 			}

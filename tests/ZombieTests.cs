@@ -15,10 +15,10 @@ public class ZombieTests
 	{
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("Camera", tag: "MainCamera").Add<Camera>();
-			Scene.Make("CountAreaDamage").Add<CountAreaDamage>();
-			Scene.Make("Mimicry").Add<CalculateDistanceMimicry>();
-			SceneInformation info = Scene.Make("SceneInformation").Add<SceneInformation>();
+			Scene.Make("Camera", tag: "MainCamera").AddComponent<Camera>();
+			Scene.Make("CountAreaDamage").AddComponent<CountAreaDamage>();
+			Scene.Make("Mimicry").AddComponent<CalculateDistanceMimicry>();
+			SceneInformation info = Scene.Make("SceneInformation").AddComponent<SceneInformation>();
 			info.softMaxTargetDistance = 10;
 			info.soldierPoints = new GameObject[soldierXs.Length + 2];
 			soldiers = new CharacterSoldier[soldierXs.Length];
@@ -27,20 +27,20 @@ public class ZombieTests
 				info.soldierPoints[i] = Scene.Make("SoldierPoint" + i, soldierXs[i], 0, 0, tag: "SoldierPoint");
 				GameObject soldier = Scene.Make("Soldier" + i, parent: info.soldierPoints[i].transform, tag: "Soldier");
 				soldier.Life(100);
-				soldiers[i] = soldier.Add<CharacterSoldier>();
+				soldiers[i] = soldier.AddComponent<CharacterSoldier>();
 			}
 			for (int i = 0; i < 2; i++)
 			{
 				info.soldierPoints[soldierXs.Length + i] = Scene.Make("CivilianSoldier", 1, 0, 0);
-				Scene.Make("Civilian", parent: info.soldierPoints[soldierXs.Length + i].transform).Add<CharacterSoldier>();
+				Scene.Make("Civilian", parent: info.soldierPoints[soldierXs.Length + i].transform).AddComponent<CharacterSoldier>();
 			}
 			
 			GameObject go = Scene.Make("Chicken");
 			go.Life(30);
-			go.Add<CharacterController>();
-			go.Add<Locomotion>();
-			go.Add<Pathfinding.Seeker>();
-			chicken = go.Add<ZombieChicken>();
+			go.AddComponent<CharacterController>();
+			go.AddComponent<Locomotion>();
+			go.AddComponent<Pathfinding.Seeker>();
+			chicken = go.AddComponent<ZombieChicken>();
 			chicken.animalType = AnimalBase.AnimalType.Chicken;
 			chicken.astarSpeed = 5;
 			chicken.explosionPrefab = Scene.Make("ChickenBlast").transform;
@@ -48,15 +48,15 @@ public class ZombieTests
 			chicken.explosionDamageRadius = 3;
 			chicken.explosionDamageReductionDistance = 1;
 			GameObject hit = Scene.Make("Feathers");
-			hit.Add<HitAnimalParticle>();
+			hit.AddComponent<HitAnimalParticle>();
 			chicken.hitParticlePrefab = hit.transform;
 			chicken.head = Scene.Make("Head", parent: go.transform).transform;
 			PlayerLoop.MakeAsset(hit);
 			PlayerLoop.MakeAsset(chicken.explosionPrefab.gameObject);
 			
 			drop = Scene.Make("Drop", 0, 0, 3).transform;
-			drop.gameObject.Add<CharacterController>();
-			drop.gameObject.Add<CharacterControllerMover>();
+			drop.gameObject.AddComponent<CharacterController>();
+			drop.gameObject.AddComponent<CharacterControllerMover>();
 			chicken.zombieDrop = drop;
 		});
 	}
@@ -113,10 +113,10 @@ public class ZombieTests
 		CountVomitDamage vomit = null;
 		PlayerLoop.LoadScene(() =>
 		{
-			Scene.Make("AudioClips").Add<AudioSource>().gameObject.Add<AudioClips>();
-			CharacterEnemyCharge zombie = Scene.Make("Zombie").Add<CharacterEnemyCharge>();
+			Scene.Make("AudioClips").AddComponent<AudioSource>().gameObject.AddComponent<AudioClips>();
+			CharacterEnemyCharge zombie = Scene.Make("Zombie").AddComponent<CharacterEnemyCharge>();
 			zombie.audio1.FMODEVENT = new AudioClip { name = "retch" };
-			vomit = Scene.Make("Vomit").Add<CountVomitDamage>();
+			vomit = Scene.Make("Vomit").AddComponent<CountVomitDamage>();
 			vomit.SetCharacterEnemyCharge(zombie);
 			vomit.isStatic = isStatic;
 			vomit.hitDistance = 2;
@@ -127,7 +127,7 @@ public class ZombieTests
 			{
 				GameObject soldier = Scene.Make("Soldier" + i, 0, 0, 1 + 2 * i, tag: "Soldier");
 				soldier.Life(100);
-				soldiers[i] = soldier.Add<CharacterSoldier>();
+				soldiers[i] = soldier.AddComponent<CharacterSoldier>();
 			}
 		});
 		return vomit;

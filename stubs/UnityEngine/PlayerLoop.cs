@@ -36,7 +36,7 @@ namespace UnityEngine
 			{
 				isLoading = false;
 			}
-			foreach (GameObject go in GameObject.Live())
+			foreach (GameObject go in GameObject.Live().Where(go => go.transform.parent == null))
 				AwakeTree(go);
 		}
 		
