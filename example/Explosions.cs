@@ -150,7 +150,7 @@ public static partial class Program
 			PlayerLoop.Frame();
 			Console.WriteLine("tank at " + tank.transform.position + ", kill zone at " + killZone.transform.position);
 			foreach (CharacterBase character in characters)
-				killZone.SendMessage("OnTriggerEnter", character.GetComponentInChildren("Collider"));
+				killZone.SendMessage("OnTriggerEnter", character.GetComponentInChildren(typeof(Collider)));
 		}
 		Report(characters);
 		killZone.SendMessage("OnTriggerEnter", tank.GetComponent<Collider>());

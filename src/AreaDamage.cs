@@ -62,7 +62,7 @@ public partial class AreaDamage : MonoBehaviour
 			position.y = position.y + 1;
 			Transform explosion = Instantiate(explosionPrefab, position, myTransform.rotation) as Transform;
 		
-			Fake3DAudio F3DA = explosion.GetComponentInChildren("Fake3DAudio") as Fake3DAudio;
+			Fake3DAudio F3DA = explosion.GetComponentInChildren(typeof(Fake3DAudio)) as Fake3DAudio;
 		
 			if (F3DA)
 			{

@@ -56,7 +56,7 @@ public partial class BulletHit : MonoBehaviour
 		{
 			isCollided = false;
 			
-			SoldierStorage SS = GameObject.Find("Root").GetComponentInChildren("SoldierStorage") as SoldierStorage;
+			SoldierStorage SS = GameObject.Find("Root").GetComponentInChildren(typeof(SoldierStorage)) as SoldierStorage;
 			// Soldier bullets are told apart from enemy bullets by prefab name against the first
 			// two soldier bullets; enemy bullet index 3 plays no sound.
 			if (bulletPrefab.name == SS.soldierBullets[0].name || bulletPrefab.name == SS.soldierBullets[1].name)
@@ -114,7 +114,7 @@ public partial class BulletHit : MonoBehaviour
 						// hits to kill does not depend on its health pool.
 						EB.GetThreat(EB.health.maxHitPoint/GameInformation.GRENADE_HITFORCE, transform, true, damageType);
 						
-						EnemyTurret ET = EB.GetComponentInChildren("EnemyTurret") as EnemyTurret;
+						EnemyTurret ET = EB.GetComponentInChildren(typeof(EnemyTurret)) as EnemyTurret;
 						
 						if (ET)
 						{
@@ -128,7 +128,7 @@ public partial class BulletHit : MonoBehaviour
 					{
 						// Radius is half the FiringRadius child's X scale; force scales with
 						// explosionTime, e.g. hitForce 30 and time 1 give 1.
-						cads[0].AreaDamage(explosion, shooter, explosion.GetComponentInChildren("FiringRadius").transform.localScale.x/2, hitForce * explosionTime/30, explosion.GetComponentInChildren("FiringRadius").transform.localScale.x/2, GameInformation.GRENADE_EXPLOSIONFORCEFORWARD, GameInformation.GRENADE_EXPLOSIONFORCEUP, false, damageType);
+						cads[0].AreaDamage(explosion, shooter, explosion.GetComponentInChildren(typeof(FiringRadius)).transform.localScale.x/2, hitForce * explosionTime/30, explosion.GetComponentInChildren(typeof(FiringRadius)).transform.localScale.x/2, GameInformation.GRENADE_EXPLOSIONFORCEFORWARD, GameInformation.GRENADE_EXPLOSIONFORCEUP, false, damageType);
 					}
 				}
 				
@@ -172,7 +172,7 @@ public partial class BulletHit : MonoBehaviour
 				
 				if (cads.Length > 0 && explosion)
 				{
-					cads[0].AreaDamage(explosion, shooter, explosion.GetComponentInChildren("FiringRadius").transform.localScale.x/2, hitForce * explosionTime/30, explosion.GetComponentInChildren("FiringRadius").transform.localScale.x/2, GameInformation.GRENADE_EXPLOSIONFORCEFORWARD, GameInformation.GRENADE_EXPLOSIONFORCEUP, false, damageType);
+					cads[0].AreaDamage(explosion, shooter, explosion.GetComponentInChildren(typeof(FiringRadius)).transform.localScale.x/2, hitForce * explosionTime/30, explosion.GetComponentInChildren(typeof(FiringRadius)).transform.localScale.x/2, GameInformation.GRENADE_EXPLOSIONFORCEFORWARD, GameInformation.GRENADE_EXPLOSIONFORCEUP, false, damageType);
 				}
 				
 				ShowHit(HitParticleType.Metal);
@@ -208,7 +208,7 @@ public partial class BulletHit : MonoBehaviour
 						// the bullet's hitForce.
 						turret.GetThreat(turret.health.maxHitPoint/GameInformation.BULLET_HITFORCE, transform, true, damageType);
 			
-						TurretEnemyTurret TET = turret.GetComponentInChildren("TurretEnemyTurret") as TurretEnemyTurret;
+						TurretEnemyTurret TET = turret.GetComponentInChildren(typeof(TurretEnemyTurret)) as TurretEnemyTurret;
 			
 						if (TET)
 						{
@@ -224,14 +224,14 @@ public partial class BulletHit : MonoBehaviour
 							hitMetal.position = pos;
 							hitMetal.parent = turret.turretTransform;
 			
-							HitTurret hitTurret = hitMetal.GetComponentInChildren("HitTurret") as HitTurret;
+							HitTurret hitTurret = hitMetal.GetComponentInChildren(typeof(HitTurret)) as HitTurret;
 			
 							if (hitTurret)
 							{
 								hitTurret.turret = turret.myTransform;
 							}
 			
-							Fake3DAudio F3DA = hitMetal.GetComponentInChildren("Fake3DAudio") as Fake3DAudio;
+							Fake3DAudio F3DA = hitMetal.GetComponentInChildren(typeof(Fake3DAudio)) as Fake3DAudio;
 			
 							if (F3DA)
 							{
@@ -245,11 +245,11 @@ public partial class BulletHit : MonoBehaviour
 					{
 						// More than one enemy component can sit on the same collider, and each one
 						// found takes the hit.
-						CharacterEnemy targetCharacter = other.GetComponentInChildren("CharacterEnemy") as CharacterEnemy;
-						CharacterEnemyCharge CEC = other.GetComponentInChildren("CharacterEnemyCharge") as CharacterEnemyCharge;
-						CharacterEnemyGuard CEG = other.GetComponentInChildren("CharacterEnemyGuard") as CharacterEnemyGuard;
-						CharacterEnemySniper CES = other.GetComponentInChildren("CharacterEnemySniper") as CharacterEnemySniper;
-						CharacterEnemySuicide CESB = other.GetComponentInChildren("CharacterEnemySuicide") as CharacterEnemySuicide;
+						CharacterEnemy targetCharacter = other.GetComponentInChildren(typeof(CharacterEnemy)) as CharacterEnemy;
+						CharacterEnemyCharge CEC = other.GetComponentInChildren(typeof(CharacterEnemyCharge)) as CharacterEnemyCharge;
+						CharacterEnemyGuard CEG = other.GetComponentInChildren(typeof(CharacterEnemyGuard)) as CharacterEnemyGuard;
+						CharacterEnemySniper CES = other.GetComponentInChildren(typeof(CharacterEnemySniper)) as CharacterEnemySniper;
+						CharacterEnemySuicide CESB = other.GetComponentInChildren(typeof(CharacterEnemySuicide)) as CharacterEnemySuicide;
 						
 						if (targetCharacter) 
 						{	
@@ -312,14 +312,14 @@ public partial class BulletHit : MonoBehaviour
 								hit.position = pos;
 								hit.parent = targetHit.bodyTransform;
 				
-								HitCharacter hitCharacter = hit.GetComponentInChildren("HitCharacter") as HitCharacter;
+								HitCharacter hitCharacter = hit.GetComponentInChildren(typeof(HitCharacter)) as HitCharacter;
 				
 								if (hitCharacter)
 								{
 									hitCharacter.body = targetHit.bodyRoot;
 								}
 				
-								Fake3DAudio F3DA = hit.GetComponentInChildren("Fake3DAudio") as Fake3DAudio;
+								Fake3DAudio F3DA = hit.GetComponentInChildren(typeof(Fake3DAudio)) as Fake3DAudio;
 				
 								if (F3DA)
 								{
@@ -367,7 +367,7 @@ public partial class BulletHit : MonoBehaviour
 					
 					if (cads.Length > 0 && explosion)
 					{
-						cads[0].AreaDamage(explosion, shooter, explosion.GetComponentInChildren("FiringRadius").transform.localScale.x/2, hitForce * explosionTime/30, explosion.GetComponentInChildren("FiringRadius").transform.localScale.x/2, GameInformation.GRENADE_EXPLOSIONFORCEFORWARD, GameInformation.GRENADE_EXPLOSIONFORCEUP, false, damageType);
+						cads[0].AreaDamage(explosion, shooter, explosion.GetComponentInChildren(typeof(FiringRadius)).transform.localScale.x/2, hitForce * explosionTime/30, explosion.GetComponentInChildren(typeof(FiringRadius)).transform.localScale.x/2, GameInformation.GRENADE_EXPLOSIONFORCEFORWARD, GameInformation.GRENADE_EXPLOSIONFORCEUP, false, damageType);
 					}
 				
 					HitSpotCharacter hsc = other.GetComponent("HitSpotCharacter") as HitSpotCharacter;
@@ -381,7 +381,7 @@ public partial class BulletHit : MonoBehaviour
 					else
 					{
 					
-						DestroyableBuilding DB = other.gameObject.GetComponentInChildren("DestroyableBuilding") as DestroyableBuilding;
+						DestroyableBuilding DB = other.gameObject.GetComponentInChildren(typeof(DestroyableBuilding)) as DestroyableBuilding;
 
 						if (DB)
 						{
@@ -389,14 +389,14 @@ public partial class BulletHit : MonoBehaviour
 						}
 						else
 						{
-							RandomParticle RP = other.GetComponentInChildren("RandomParticle") as RandomParticle;
+							RandomParticle RP = other.GetComponentInChildren(typeof(RandomParticle)) as RandomParticle;
 				
 							if (RP)
 							{
 								RP.RandomCreate();
 							}
 							
-							DestroyableFence DF = other.GetComponentInChildren("DestroyableFence") as DestroyableFence;
+							DestroyableFence DF = other.GetComponentInChildren(typeof(DestroyableFence)) as DestroyableFence;
 							
 							if (DF)
 							{
@@ -404,7 +404,7 @@ public partial class BulletHit : MonoBehaviour
 							}
 							else
 							{
-								DestroyableBarrel DBA = other.gameObject.GetComponentInChildren("DestroyableBarrel") as DestroyableBarrel;
+								DestroyableBarrel DBA = other.gameObject.GetComponentInChildren(typeof(DestroyableBarrel)) as DestroyableBarrel;
 								
 								if (DBA) 
 								{
@@ -421,7 +421,7 @@ public partial class BulletHit : MonoBehaviour
 									}
 									else
 									{	
-										DestroyableBox DBOX = other.GetComponentInChildren("DestroyableBox") as DestroyableBox;
+										DestroyableBox DBOX = other.GetComponentInChildren(typeof(DestroyableBox)) as DestroyableBox;
 										
 										if (DBOX)
 										{
@@ -679,7 +679,7 @@ public partial class BulletHit : MonoBehaviour
 	
 	private void PlayRandomAudio(Transform audioTransform)
 	{	
-		AudioSource audioSource = audioTransform.GetComponentInChildren("AudioSource") as AudioSource;
+		AudioSource audioSource = audioTransform.GetComponentInChildren(typeof(AudioSource)) as AudioSource;
 					
 		if (bulletAudioClips.Length > 0 && audioSource)
 		{

@@ -10,7 +10,7 @@ public class SuicideTrigger : MonoBehaviour
 	{
 		if (other.tag == "Enemy")
 		{
-			CharacterEnemySuicide CESB = other.GetComponentInChildren("CharacterEnemySuicide") as CharacterEnemySuicide;
+			CharacterEnemySuicide CESB = other.GetComponentInChildren(typeof(CharacterEnemySuicide)) as CharacterEnemySuicide;
 			
 			if (CESB)
 			{

@@ -61,7 +61,7 @@ public partial class SwapPoint : MonoBehaviour
 		{
 			if (other.gameObject.layer == LayerMask.NameToLayer("Soldier"))
 			{
-				CharacterSoldier CS = other.gameObject.GetComponentInChildren("CharacterSoldier") as CharacterSoldier;
+				CharacterSoldier CS = other.gameObject.GetComponentInChildren(typeof(CharacterSoldier)) as CharacterSoldier;
 				
 				if (CS && CS.isKilled == false)
 				{

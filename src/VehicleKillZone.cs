@@ -36,7 +36,7 @@ public class VehicleKillZone : MonoBehaviour
 				// that vehicle still has hit points.
 				if (VB && myTransform.parent.name == VB.name)
 				{
-					Health vehicleHealth = VB.GetComponentInChildren("Health") as Health;
+					Health vehicleHealth = VB.GetComponentInChildren(typeof(Health)) as Health;
 					
 					if (vehicleHealth && vehicleHealth.hitPoint > 0)
 					{
@@ -54,7 +54,7 @@ public class VehicleKillZone : MonoBehaviour
 				
 				if (HSC)
 				{
-					AnimalBase animalBase = HSC.animal.GetComponentInChildren("AnimalBase") as AnimalBase;
+					AnimalBase animalBase = HSC.animal.GetComponentInChildren(typeof(AnimalBase)) as AnimalBase;
 					if (animalBase)
 					{ 
 						// Every hit spot of the character is set to zero hit points, killing it at

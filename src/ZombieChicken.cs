@@ -36,10 +36,8 @@ public class ZombieChicken : AnimalBase
 		
 		seeker = myTransform.GetComponent("Seeker") as Seeker;
 		
-		// Sized two smaller than the soldier points; GetSoldierTransforms writes one slot per
-		// non-CivilianSoldier point, so at most two points may have that name or the index
-		// overflows.
-		soldierTransforms = new Transform[SceneInformation.instance.soldierPoints.Length - 2];
+		// One slot per soldier point; GetSoldierTransforms fills one per non-CivilianSoldier point.
+		soldierTransforms = new Transform[SceneInformation.instance.soldierPoints.Length];
 		
 		GetSoldierTransforms();
 		
@@ -71,7 +69,7 @@ public class ZombieChicken : AnimalBase
 		{
 			if (soldierPoint.name != "CivilianSoldier")
 			{
-				Component characterSoldier = soldierPoint.GetComponentInChildren("CharacterSoldier");
+				Component characterSoldier = soldierPoint.GetComponentInChildren(typeof(CharacterSoldier));
 				// Slots without a CharacterSoldier stay null and the target loop skips them.
 				soldierTransforms[i] = characterSoldier ? characterSoldier.transform : null;
 				i++;
@@ -87,7 +85,7 @@ public class ZombieChicken : AnimalBase
 			{
 				if (zombieRiseAudioPoint)
 				{
-					Fake3DAudio F3DA = zombieRiseAudioPoint.GetComponentInChildren("Fake3DAudio") as Fake3DAudio;
+					Fake3DAudio F3DA = zombieRiseAudioPoint.GetComponentInChildren(typeof(Fake3DAudio)) as Fake3DAudio;
 					
 					if (F3DA)
 					{
@@ -199,7 +197,7 @@ public class ZombieChicken : AnimalBase
 							isZombieDropDropped = true;
 							zombieDrop.gameObject.SetActiveRecursively(true);
 				
-							Fake3DAudio F3DA = zombieDrop.GetComponentInChildren("Fake3DAudio") as Fake3DAudio;
+							Fake3DAudio F3DA = zombieDrop.GetComponentInChildren(typeof(Fake3DAudio)) as Fake3DAudio;
 				
 							if (F3DA)
 							{
@@ -246,7 +244,8 @@ public class ZombieChicken : AnimalBase
 			cads[0].AreaDamage(explosion, myTransform, explosionDamageRadius, explosionDamage, explosionDamageReductionDistance, explosionPhysicalForceForward, explosionPhysicalForceUp, false, damageType);
 		}
 		
-		explosion.parent = myTransform;
+		// The chicken is destroyed right after this, so the explosion joins its parent instead.
+		explosion.parent = myTransform.parent;
 	}
 	
 	public override void HitAnimal(float hitForce, Transform enemyTarget, bool showHit, CountAreaDamage.DamageType damageType)
@@ -292,7 +291,7 @@ public class ZombieChicken : AnimalBase
 				
 				hitParticle.parent = myTransform;
 				
-				Fake3DAudio F3DA = hitParticle.GetComponentInChildren("Fake3DAudio") as Fake3DAudio;
+				Fake3DAudio F3DA = hitParticle.GetComponentInChildren(typeof(Fake3DAudio)) as Fake3DAudio;
 				
 				if (F3DA)
 				{

@@ -20,12 +20,12 @@ public class ZombieDebrief : MonoBehaviour
 	{
 		if (score)
 		{
-			score.GetComponentInChildren("UILabel").SendMessage("SetText", Register.instance.LastScore.ToString(), SendMessageOptions.DontRequireReceiver);
+			score.GetComponentInChildren(typeof(UILabel)).SendMessage("SetText", Register.instance.LastScore.ToString(), SendMessageOptions.DontRequireReceiver);
 		}
 		
 		if (highScore)
 		{
-			highScore.GetComponentInChildren("UILabel").SendMessage("SetText", Register.instance.HighScore.ToString(), SendMessageOptions.DontRequireReceiver);
+			highScore.GetComponentInChildren(typeof(UILabel)).SendMessage("SetText", Register.instance.HighScore.ToString(), SendMessageOptions.DontRequireReceiver);
 		}
 		
 		if (scoreText)
@@ -64,12 +64,12 @@ public class ZombieDebrief : MonoBehaviour
 		
 		if (waveText)
 		{
-			waveText.GetComponentInChildren("UILabel").SendMessage("SetText", Register.instance.LastWave.ToString(), SendMessageOptions.DontRequireReceiver);
+			waveText.GetComponentInChildren(typeof(UILabel)).SendMessage("SetText", Register.instance.LastWave.ToString(), SendMessageOptions.DontRequireReceiver);
 		}
 		
 		if (timeText)
 		{
-			timeText.GetComponentInChildren("UILabel").SendMessage("SetText", Register.instance.LastTime, SendMessageOptions.DontRequireReceiver);
+			timeText.GetComponentInChildren(typeof(UILabel)).SendMessage("SetText", Register.instance.LastTime, SendMessageOptions.DontRequireReceiver);
 		}
 		
 		if (objectRoot)
@@ -93,25 +93,25 @@ public class ZombieDebrief : MonoBehaviour
 			{
 				if (score)
 				{
-					TweenPosition tweenPosition = score.GetComponentInChildren("TweenPosition") as TweenPosition;
+					TweenPosition tweenPosition = score.GetComponentInChildren(typeof(TweenPosition)) as TweenPosition;
 					tweenPosition.Play();
 				}
 				
 				if (highScore)
 				{
-					TweenPosition tweenPosition = highScore.GetComponentInChildren("TweenPosition") as TweenPosition;
+					TweenPosition tweenPosition = highScore.GetComponentInChildren(typeof(TweenPosition)) as TweenPosition;
 					tweenPosition.Play();
 				}
 				
 				if (waveText)
 				{
-					TweenPosition tweenPosition = waveText.GetComponentInChildren("TweenPosition") as TweenPosition;
+					TweenPosition tweenPosition = waveText.GetComponentInChildren(typeof(TweenPosition)) as TweenPosition;
 					tweenPosition.Play();
 				}
 				
 				if (timeText)
 				{
-					TweenPosition tweenPosition = timeText.GetComponentInChildren("TweenPosition") as TweenPosition;
+					TweenPosition tweenPosition = timeText.GetComponentInChildren(typeof(TweenPosition)) as TweenPosition;
 					tweenPosition.Play();
 				}
 				

@@ -6,10 +6,12 @@ public class ZombieTests
 	private ZombieChicken chicken;
 	private CharacterSoldier[] soldiers;
 	private Transform drop;
+	private int civilians = 2;
 	
 	/// <summary>
-	/// Soldier points in this order: a soldier at each given x (z 0), then two CivilianSoldier
-	/// points beside the chicken; the chicken at the origin, its drop, and the scene's helpers.
+	/// Soldier points in this order: a soldier at each given x (z 0), then the civilians'
+	/// CivilianSoldier points beside the chicken; the chicken at the origin, its drop, and the
+	/// scene's helpers.
 	/// </summary>
 	private void LoadChicken(params float[] soldierXs)
 	{
@@ -20,7 +22,7 @@ public class ZombieTests
 			Scene.Make("Mimicry").AddComponent<CalculateDistanceMimicry>();
 			SceneInformation info = Scene.Make("SceneInformation").AddComponent<SceneInformation>();
 			info.softMaxTargetDistance = 10;
-			info.soldierPoints = new GameObject[soldierXs.Length + 2];
+			info.soldierPoints = new GameObject[soldierXs.Length + civilians];
 			soldiers = new CharacterSoldier[soldierXs.Length];
 			for (int i = 0; i < soldierXs.Length; i++)
 			{
@@ -29,7 +31,7 @@ public class ZombieTests
 				soldier.Life(100);
 				soldiers[i] = soldier.AddComponent<CharacterSoldier>();
 			}
-			for (int i = 0; i < 2; i++)
+			for (int i = 0; i < civilians; i++)
 			{
 				info.soldierPoints[soldierXs.Length + i] = Scene.Make("CivilianSoldier", 1, 0, 0);
 				Scene.Make("Civilian", parent: info.soldierPoints[soldierXs.Length + i].transform).AddComponent<CharacterSoldier>();
@@ -80,6 +82,19 @@ public class ZombieTests
 		Assert.True(drop.gameObject.activeSelf);
 		Assert.Equal(500f, drop.GetComponent<CharacterControllerMover>().move);
 		Assert.NotEqual(3f, drop.position.z);
+		Assert.True(GameObject.Find("ChickenBlast(Clone)"));
+	}
+	
+	[Fact]
+	public void J10_ALevelWithoutCivilianPointsStillSendsTheChicken()
+	{
+		civilians = 0;
+		LoadChicken(6, 20);
+		
+		PlayerLoop.Run(2);
+		
+		Assert.False(chicken);
+		Assert.True(soldiers[0].health.hitPoint < 100);
 	}
 	
 	[Fact]
@@ -103,7 +118,7 @@ public class ZombieTests
 		chicken.HitAnimal(10, shooter, true, CountAreaDamage.DamageType.Bullet);
 		
 		Assert.Equal(25f, chicken.hitPoint);
-		HitAnimalParticle particle = chicken.GetComponentInChildren("HitAnimalParticle") as HitAnimalParticle;
+		HitAnimalParticle particle = chicken.GetComponentInChildren(typeof(HitAnimalParticle)) as HitAnimalParticle;
 		Assert.Same(chicken.head, particle.head);
 		Assert.Equal(1.5f, particle.transform.position.y);
 	}
@@ -123,7 +138,7 @@ public class ZombieTests
 			vomit.hitForceFactor = 5;
 			vomit.cooldown = 1;
 			soldiers = new CharacterSoldier[2];
-			for (int i = 0; i < 2; i++)
+			for (int i = 0; i < civilians; i++)
 			{
 				GameObject soldier = Scene.Make("Soldier" + i, 0, 0, 1 + 2 * i, tag: "Soldier");
 				soldier.Life(100);

@@ -46,7 +46,7 @@ namespace UnityEngine
 			return gameObject.GetComponent<T>();
 		}
 		
-		public Component GetComponentInChildren(string type)
+		public Component GetComponentInChildren(Type type)
 		{
 			return gameObject.GetComponentInChildren(type);
 		}

@@ -1,5 +1,5 @@
 // Stand-in for Unity's GameObject: the scene's objects with tag, layer, active state and
-// components, the Find calls, the string component look-ups and SendMessage. Not the engine.
+// components, the Find calls, the component look-ups by name or type and SendMessage. Not the engine.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -126,9 +126,9 @@ namespace UnityEngine
 		/// <summary>
 		/// This object and its children, depth first, on active objects only, as Unity does.
 		/// </summary>
-		public Component GetComponentInChildren(string type)
+		public Component GetComponentInChildren(Type type)
 		{
-			return Tree().Where(go => go.activeInHierarchy).SelectMany(go => go.components).FirstOrDefault(c => IsNamed(c.GetType(), type));
+			return Tree().Where(go => go.activeInHierarchy).SelectMany(go => go.components).FirstOrDefault(c => type.IsInstanceOfType(c));
 		}
 		
 		public T[] GetComponentsInChildren<T>() where T : Component
