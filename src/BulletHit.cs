@@ -40,11 +40,11 @@ public partial class BulletHit : MonoBehaviour
 	
 	private void Start()
 	{	
-		GameObject[] levelSettingss = GameObject.FindGameObjectsWithTag("LevelSettings");
+		GameObject[] levelSettingsObjects = GameObject.FindGameObjectsWithTag("LevelSettings");
 		
-		if (levelSettingss.Length > 0)
+		if (levelSettingsObjects.Length > 0)
 		{
-			LevelSettings LS = levelSettingss[0].GetComponent("LevelSettings") as LevelSettings;
+			LevelSettings LS = levelSettingsObjects[0].GetComponent("LevelSettings") as LevelSettings;
 			
 			if (LS)
 			{
