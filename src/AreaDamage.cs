@@ -32,7 +32,7 @@ public partial class AreaDamage : MonoBehaviour
 		
 		if (smallDamageForShooter == false)
 		{
-			GameObject[] soldierPoints = GameObject.FindGameObjectsWithTag("SoldierPoint") as GameObject[];
+			GameObject[] soldierPoints = GameObject.FindGameObjectsWithTag("SoldierPoint");
 			if (soldierPoints.Length > 0)
 				shooter = soldierPoints[0].transform;
 		}
