@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class AreaDamage : MonoBehaviour
+public class AreaDamage : MonoBehaviour
 {
 	private Transform myTransform;
 	private Transform shooter;

@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class BulletHit : MonoBehaviour
+public class BulletHit : MonoBehaviour
 {
 	private Transform myTransform;
 	public bool isCollided;

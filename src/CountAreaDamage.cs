@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class CountAreaDamage : MonoBehaviour
+public class CountAreaDamage : MonoBehaviour
 {
 	/// <summary>
 	/// Members are referred to by name across the scripts.

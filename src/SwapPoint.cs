@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class SwapPoint : MonoBehaviour
+public class SwapPoint : MonoBehaviour
 {
 	private Transform myTransform;
 	private bool isStarted;

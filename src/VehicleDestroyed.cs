@@ -1,7 +1,7 @@
 using UnityEngine;
 using System.Collections;
 
-public partial class VehicleDestroyed : MonoBehaviour
+public class VehicleDestroyed : MonoBehaviour
 {
 	private Transform myTransform;
 	public AudioClip explosionClip;
