@@ -116,7 +116,7 @@ public class InGameMenu : MonoBehaviour {
 	}
 		
 	#endregion Private methods
-	#region MonoDevelop
+	#region MonoBehaviour
 
 	private void Start () {
 	}
@@ -133,7 +133,7 @@ public class InGameMenu : MonoBehaviour {
 	private void SetList () {
 	}	
 	
-	#endregion MonoDevelop
+	#endregion MonoBehaviour
 	#region Padding trigger
 	
 	/// <summary>
