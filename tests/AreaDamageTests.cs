@@ -40,7 +40,7 @@ public class AreaDamageTests
 	}
 	
 	[Fact]
-	public void J7_AGrenadeExplodesOnceAfterItsWaitAndDamagesLessWithDistance()
+	public void AGrenadeExplodesOnceAfterItsWaitAndDamagesLessWithDistance()
 	{
 		AreaDamage grenade = null, barrel = null;
 		CharacterEnemy near = null, middle = null, far = null;
@@ -83,7 +83,7 @@ public class AreaDamageTests
 	}
 	
 	[Fact]
-	public void J7_ATriggerExplosiveWaitsForItsFirstContactOnly()
+	public void ATriggerExplosiveWaitsForItsFirstContactOnly()
 	{
 		AreaDamage mine = null;
 		CharacterEnemy enemy = null;
@@ -107,7 +107,7 @@ public class AreaDamageTests
 	}
 	
 	[Fact]
-	public void J8_EveryKindOfTargetInTheRadiusTakesTheDamageButTheShootersSide()
+	public void EveryKindOfTargetInTheRadiusTakesTheDamageButTheShootersSide()
 	{
 		CountAreaDamage cad = null;
 		Transform explosion = null, shooter = null;

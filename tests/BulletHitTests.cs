@@ -71,7 +71,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J1_FliesAlongItsRightAndPlaysTheSoldiersShot()
+	public void FliesAlongItsRightAndPlaysTheSoldiersShot()
 	{
 		string output = Scene.Output(() => Load(() =>
 		{
@@ -90,7 +90,7 @@ public class BulletHitTests
 	[Theory]
 	[InlineData("EnemyRocket", "audio: shot plays on EnemiesBulletAudio at volume 1")]
 	[InlineData("EnemyShell", "")]
-	public void J1_EnemyBulletsPlayTheEnemyShotButTheFourthNone(string bulletName, string expected)
+	public void EnemyBulletsPlayTheEnemyShotButTheFourthNone(string bulletName, string expected)
 	{
 		string output = Scene.Output(() => Load(() =>
 		{
@@ -104,7 +104,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J2_EnemySoldierLosesTheHitForceTurnsToTheShotAndBleeds()
+	public void EnemySoldierLosesTheHitForceTurnsToTheShotAndBleeds()
 	{
 		CharacterEnemy enemy = null;
 		Load(() =>
@@ -132,7 +132,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J2_SniperAndSuicideBomberDieFromOneBullet()
+	public void SniperAndSuicideBomberDieFromOneBullet()
 	{
 		CharacterEnemySniper sniper = null;
 		CharacterEnemySuicide bomber = null;
@@ -151,7 +151,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J2_ABulletIgnoresItsOwnShooterAndHitsOnlyOnce()
+	public void ABulletIgnoresItsOwnShooterAndHitsOnlyOnce()
 	{
 		CharacterEnemy enemy = null;
 		Load(() => enemy = Enemy<CharacterEnemy>("Enemy", 1, 100));
@@ -167,7 +167,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J3_TurretLosesItsShareAndTheMetalParticleSticksToIt()
+	public void TurretLosesItsShareAndTheMetalParticleSticksToIt()
 	{
 		Turret turret = null;
 		Load(() =>
@@ -193,7 +193,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J4_GrenadeDamagesAnEnemyBaseAndExplodesAroundIt()
+	public void GrenadeDamagesAnEnemyBaseAndExplodesAroundIt()
 	{
 		EnemyBase enemyBase = null;
 		Health near = null;
@@ -214,7 +214,7 @@ public class BulletHitTests
 	[Theory]
 	[InlineData("SoldierPoint", 99, 100)]
 	[InlineData("EnemyPoint", 100, 99)]
-	public void J4_HelicopterLayerDamagesAirStrikeOrHelicopterByShooter(string shooter, float airStrikeLeft, float helicopterLeft)
+	public void HelicopterLayerDamagesAirStrikeOrHelicopterByShooter(string shooter, float airStrikeLeft, float helicopterLeft)
 	{
 		AirStrike airStrike = null;
 		EnemyHelicopter helicopter = null;
@@ -241,7 +241,7 @@ public class BulletHitTests
 	[InlineData("Default", 1f)]
 	[InlineData("DestroyableBuilding", 1.5f)]
 	[InlineData("Vehicle", 3f)]
-	public void J5_SceneryHitExplodesWithTheLayersForce(string layer, float damage)
+	public void SceneryHitExplodesWithTheLayersForce(string layer, float damage)
 	{
 		GameObject wall = null;
 		Health near = null;
@@ -265,7 +265,7 @@ public class BulletHitTests
 	[InlineData(LevelSettings.LevelType.Normal, "Target", "OtherParticle")]
 	[InlineData(LevelSettings.LevelType.Normal, "DestroyableIce", "MetalParticle")]
 	[InlineData(LevelSettings.LevelType.Normal, "BrokenIce", "")]
-	public void J5_TheSurfaceAndLevelTypePickTheParticleMovedToTheHit(LevelSettings.LevelType levelType, string surface, string expected)
+	public void TheSurfaceAndLevelTypePickTheParticleMovedToTheHit(LevelSettings.LevelType levelType, string surface, string expected)
 	{
 		GameObject wall = null;
 		Load(() =>
@@ -290,7 +290,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J5_RandomParticleSurfaceCreatesOneOfItsParticles()
+	public void RandomParticleSurfaceCreatesOneOfItsParticles()
 	{
 		GameObject wall = null;
 		Load(() =>
@@ -313,7 +313,7 @@ public class BulletHitTests
 	[InlineData("Character", "CharacterEnemySniper", 100, 5f, true)]
 	[InlineData("InvisibleWall", "CharacterEnemy", 0, 1f, false)]
 	[InlineData("Civilian", "CharacterEnemy", 0, 1f, false)]
-	public void J6_DeadOrSpecialCharactersWallsAndCiviliansOnlyRemoveTheBullet(string layer, string animalLayer, float hitPoint, float seconds, bool vomits)
+	public void DeadOrSpecialCharactersWallsAndCiviliansOnlyRemoveTheBullet(string layer, string animalLayer, float hitPoint, float seconds, bool vomits)
 	{
 		GameObject spot = null;
 		Health near = null;
@@ -337,7 +337,7 @@ public class BulletHitTests
 	}
 	
 	[Fact]
-	public void J9_BulletStorageTellsEveryPooledBulletItsStorage()
+	public void BulletStorageTellsEveryPooledBulletItsStorage()
 	{
 		BulletStorage storage = null;
 		Load(() =>

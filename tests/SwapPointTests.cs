@@ -26,7 +26,7 @@ public class SwapPointTests
 	}
 	
 	[Fact]
-	public void J14_ALivingSoldierRingsAnActivePointOnceAndSwapsAfterADelay()
+	public void ALivingSoldierRingsAnActivePointOnceAndSwapsAfterADelay()
 	{
 		Load();
 		Collider soldier = Soldier("Soldier", 100);
@@ -45,7 +45,7 @@ public class SwapPointTests
 	}
 	
 	[Fact]
-	public void J14_ADeadSoldierOrAPointNotYetStartedDoesNothing()
+	public void ADeadSoldierOrAPointNotYetStartedDoesNothing()
 	{
 		Load();
 		Collider soldier = Soldier("Soldier", 100), dead = Soldier("Dead", 0);
@@ -66,7 +66,7 @@ public class SwapPointTests
 	}
 	
 	[Fact]
-	public void J15_PrisonersAreFreedOnce()
+	public void PrisonersAreFreedOnce()
 	{
 		PrisonerActivate prisoners = null;
 		CharacterCivilian[] civilians = new CharacterCivilian[2];

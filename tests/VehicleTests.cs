@@ -4,7 +4,7 @@ using Xunit;
 public class VehicleTests
 {
 	[Fact]
-	public void J12_TheTriggerPlaysTheAnimationOnEveryVehicleOnce()
+	public void TheTriggerPlaysTheAnimationOnEveryVehicleOnce()
 	{
 		VehicleActivateTrigger trigger = null;
 		Collider soldier = null, enemy = null;
@@ -36,7 +36,7 @@ public class VehicleTests
 	}
 	
 	[Fact]
-	public void J12_TheKillZoneFollowsItsTankExplodesOnItAndKillsCharactersAboveLevelZero()
+	public void TheKillZoneFollowsItsTankExplodesOnItAndKillsCharactersAboveLevelZero()
 	{
 		VehicleKillZone killZone = null;
 		AreaDamage areaDamage = null;
@@ -91,7 +91,7 @@ public class VehicleTests
 	}
 	
 	[Fact]
-	public void J12_TheWreckShowsItsExplosionAndSmokeAndRemovesThemInTime()
+	public void TheWreckShowsItsExplosionAndSmokeAndRemovesThemInTime()
 	{
 		VehicleDestroyed wreck = null, bare = null;
 		string output = Scene.Output(() => PlayerLoop.LoadScene(() =>
@@ -121,7 +121,7 @@ public class VehicleTests
 	}
 	
 	[Fact]
-	public void J13_TheSuicideTriggerKillsOnlyBombersTaggedEnemy()
+	public void TheSuicideTriggerKillsOnlyBombersTaggedEnemy()
 	{
 		SuicideTrigger trigger = null;
 		CharacterEnemySuicide bomber = null, untagged = null;

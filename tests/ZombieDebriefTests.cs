@@ -50,7 +50,7 @@ public class ZombieDebriefTests
 	}
 	
 	[Fact]
-	public void J17_ANewHighScoreIsShownTweenedInAndSavedOnLaunch()
+	public void ANewHighScoreIsShownTweenedInAndSavedOnLaunch()
 	{
 		Load(120);
 		
@@ -73,7 +73,7 @@ public class ZombieDebriefTests
 	}
 	
 	[Fact]
-	public void J17_ALowerScoreHidesTheMarksAndReplayClearsTheXP()
+	public void ALowerScoreHidesTheMarksAndReplayClearsTheXP()
 	{
 		Load(80);
 		

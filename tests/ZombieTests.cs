@@ -64,7 +64,7 @@ public class ZombieTests
 	}
 	
 	[Fact]
-	public void J10_TheChickenRunsToTheNearestSoldierExplodesAndReleasesItsDrop()
+	public void TheChickenRunsToTheNearestSoldierExplodesAndReleasesItsDrop()
 	{
 		LoadChicken(20, 6, 8);
 		
@@ -86,7 +86,7 @@ public class ZombieTests
 	}
 	
 	[Fact]
-	public void J10_ALevelWithoutCivilianPointsStillSendsTheChicken()
+	public void ALevelWithoutCivilianPointsStillSendsTheChicken()
 	{
 		civilians = 0;
 		LoadChicken(6, 20);
@@ -98,7 +98,7 @@ public class ZombieTests
 	}
 	
 	[Fact]
-	public void J10_WithNoSoldierWithinTheSoftMaximumTheChickenStays()
+	public void WithNoSoldierWithinTheSoftMaximumTheChickenStays()
 	{
 		LoadChicken(20, 15);
 		
@@ -109,7 +109,7 @@ public class ZombieTests
 	}
 	
 	[Fact]
-	public void J10_AHitTakesTheDistanceAdjustedForceShowsTheHitAndBlinks()
+	public void AHitTakesTheDistanceAdjustedForceShowsTheHitAndBlinks()
 	{
 		LoadChicken(20);
 		Transform shooter = Scene.Make("Shooter", 15, 0, 0).transform;
@@ -149,7 +149,7 @@ public class ZombieTests
 	}
 	
 	[Fact]
-	public void J11_VomitHurtsSoldiersWithinItsDistanceEachCooldown()
+	public void VomitHurtsSoldiersWithinItsDistanceEachCooldown()
 	{
 		LoadVomit(false);
 		
@@ -163,7 +163,7 @@ public class ZombieTests
 	}
 	
 	[Fact]
-	public void J11_StaticVomitHurtsOnlyOnce()
+	public void StaticVomitHurtsOnlyOnce()
 	{
 		LoadVomit(true);
 		
